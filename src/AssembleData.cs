@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using hvppleDotNet;
 using CommonLib;
 using ToolSet;
-using ExtendTool;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -8,6 +8,7 @@ namespace VToolLib
     using CommonLib;
     using hvppleDotNet;
     using ToolSet;
+    using CaliperToolResType = CommonLib.ResType;
 
     /// <summary>
     /// 图像预处理工具UI

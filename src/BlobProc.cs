@@ -6,7 +6,7 @@ using System.ComponentModel;
 using CommonLib;
 using hvppleDotNet;
 using ToolSet;
-using Hardware;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using CommonLib;
 using hvppleDotNet;
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -9,6 +9,7 @@ using hvppleDotNet;
 
 using CommonLib;
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,7 +6,7 @@ using hvppleDotNet;
 using ToolSet;
 using VToolLib;
 using CommonLib;
-using Hardware;
+using VisionResType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using hvppleDotNet;
 using ToolSet;
 using CommonLib;
-using ExtendTool;
 using System.Drawing.Drawing2D;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using hvppleDotNet;
 using CommonLib;
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

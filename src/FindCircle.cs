@@ -8,6 +8,7 @@ namespace VToolLib
     using hvppleDotNet;
     using ToolSet;
     using CommonLib;
+    using ResultType = CommonLib.ResType;
 
     /// <summary>
     /// Settings panel for one find-circle step. It reads and writes the ToolFindCircleParam passed

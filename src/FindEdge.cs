@@ -5,6 +5,7 @@ using System.ComponentModel;
 using CommonLib;
 using ToolSet;
 using hvppleDotNet;
+using EType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,6 +6,7 @@ using hvppleDotNet;
 using ToolSet;
 using System.Runtime.InteropServices;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 namespace VToolLib
 {
 	#region FIND_LINE_UI

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ToolSet;
 using CommonLib;
 using hvppleDotNet;
+using ValueType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -8,6 +8,7 @@ using CommonLib;
 using hvppleDotNet;
 
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

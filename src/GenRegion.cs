@@ -7,9 +7,8 @@ using System.Windows.Forms;
 using hvppleDotNet;
 
 using ToolSet;
-using ExtendTool;
-using CommonToolSet;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using hvppleDotNet;
 using ToolSet;
 using CommonLib;
-using CommonToolSet;
 
 
 namespace VToolLib
@@ -176,7 +175,7 @@ namespace VToolLib
                 foreach (CalculateResult result in old.mResList)
                 {
                     // A step counts as an image source only when one of its results is RES_REGION.
-                    if (result.mResType == ToolParamBase.CalResDataType.RES_REGION)
+                    if (result.mResType == CommonLib.ResType.RES_REGION)
                     {
                         ok = true;
                         break;
@@ -194,8 +193,8 @@ namespace VToolLib
             {
                 foreach (CalculateResult result in old.mResList)
                 {
-                    if (result.mResType == ToolParamBase.CalResDataType.RES_INT ||
-                        result.mResType == ToolParamBase.CalResDataType.RES_LONG)
+                    if (result.mResType == CommonLib.ResType.RES_INT ||
+                        result.mResType == CommonLib.ResType.RES_LONG)
                     {
                         comboBox_StepJump.Items.Add(old.mStepIndex.ToString() + "_" + old.mTool.ToolParam.ShowName);
                         break;

@@ -73,7 +73,7 @@ namespace VToolLib
             {
                 mXmlFile = XmlFileName;
                 // An absent or unrecognised CurrentLanguage value selects Chinese.
-                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", ref tmpLanguage);
+                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out tmpLanguage);
                 if (tmpLanguage == "English")
                 {
                     mType = LanguageType.EnglishLT;
@@ -97,24 +97,24 @@ namespace VToolLib
                 //
                 try
                 {
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mImageDecompTool, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mImageDecompTool, out tmpString);
                     // Add throws on a duplicate key, so a second call keeps the first load's
                     // labels. The exception also ends loading for both languages.
                     mChineseLang.Add(mImageDecompTool, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelR, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelR, out tmpString);
                     mChineseLang.Add(mChannelR, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelG, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelG, out tmpString);
                     mChineseLang.Add(mChannelG, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelB, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolImageDecomp." + mChannelB, out tmpString);
                     mChineseLang.Add(mChannelB, tmpString);
                     //
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mImageDecompTool, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mImageDecompTool, out tmpString);
                     mEnglishLang.Add(mImageDecompTool, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelR, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelR, out tmpString);
                     mEnglishLang.Add(mChannelR, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelG, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelG, out tmpString);
                     mEnglishLang.Add(mChannelG, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelB, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelB, out tmpString);
                     mEnglishLang.Add(mChannelB, tmpString);
                 }
                 catch (System.Exception ex)

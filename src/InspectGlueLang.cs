@@ -67,7 +67,7 @@ namespace VToolLib
                 mXmlFile = XmlFileName;
                 // Any value other than "English", "Russian" or "German", including a missing node
                 // left as null, selects Chinese.
-                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", ref str);
+                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out str);
                 if (str == "English")
                 {
                     mType = CommonLib.LanguageType.LANGUAGE_ENGLISH;
@@ -98,32 +98,32 @@ namespace VToolLib
                 {
                     // tmpstr is reused across reads; if GetNodeValue leaves it unchanged on a
                     // missing node, the previous label would be stored under this key.
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mInnerRad, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mInnerRad, out tmpstr);
                     mChineseLang.Add(mInnerRad, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mGraySelect, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mGraySelect, out tmpstr);
                     mChineseLang.Add(mGraySelect, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mMeanValue, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mMeanValue, out tmpstr);
                     mChineseLang.Add(mMeanValue, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mDynOffset, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mDynOffset, out tmpstr);
                     mChineseLang.Add(mDynOffset, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mOpenValue, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mOpenValue, out tmpstr);
                     mChineseLang.Add(mOpenValue, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mAreaMin, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mAreaMin, out tmpstr);
                     mChineseLang.Add(mAreaMin, tmpstr);
 
                     // Russian and German tables are never filled here, so after selecting either
                     // language every label getter throws KeyNotFoundException.
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mInnerRad, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mInnerRad, out tmpstr);
                     mEnglishLang.Add(mInnerRad, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mGraySelect, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mGraySelect, out tmpstr);
                     mEnglishLang.Add(mGraySelect, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mMeanValue, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mMeanValue, out tmpstr);
                     mEnglishLang.Add(mMeanValue, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mDynOffset, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mDynOffset, out tmpstr);
                     mEnglishLang.Add(mDynOffset, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mOpenValue, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mOpenValue, out tmpstr);
                     mEnglishLang.Add(mOpenValue, tmpstr);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mAreaMin, ref tmpstr);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mAreaMin, out tmpstr);
                     mEnglishLang.Add(mAreaMin, tmpstr);
                 }
                 catch (Exception)

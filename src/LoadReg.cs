@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using hvppleDotNet;
 using ToolSet;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -133,7 +133,7 @@ namespace VToolLib
                 mXmlFile = XmlFileName;
                 // Any value other than English, Russian or German, including an absent node,
                 // selects Chinese.
-                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", ref tmpLanguage);
+                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out tmpLanguage);
                 if (tmpLanguage == "English")
                 {
                     mType = LanguageType.EnglishLT;
@@ -157,61 +157,61 @@ namespace VToolLib
                 //
                 try
                 {
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mInputPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mInputPoint, out tmpString);
                     // Dictionary.Add throws on a duplicate key. On a second call to this method
                     // the first Add throws, so the tables keep the labels from the first load
                     // while the active language is still re-read from the new file.
                     mChineseLang.Add(mInputPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirRightP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirRightP, out tmpString);
                     mChineseLang.Add(mDirRightP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirUpP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirUpP, out tmpString);
                     mChineseLang.Add(mDirUpP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirLeftP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirLeftP, out tmpString);
                     mChineseLang.Add(mDirLeftP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirDownP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDirDownP, out tmpString);
                     mChineseLang.Add(mDirDownP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mSetFixedValue, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mSetFixedValue, out tmpString);
                     mChineseLang.Add(mSetFixedValue, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mFixedPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mFixedPoint, out tmpString);
                     mChineseLang.Add(mFixedPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mFixedLine, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mFixedLine, out tmpString);
                     mChineseLang.Add(mFixedLine, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDifference, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mDifference, out tmpString);
                     mChineseLang.Add(mDifference, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mInterSection, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mInterSection, out tmpString);
                     mChineseLang.Add(mInterSection, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mUnion, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mUnion, out tmpString);
                     mChineseLang.Add(mUnion, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mPoint, out tmpString);
                     mChineseLang.Add(mPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mLine, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.Logical." + mLine, out tmpString);
                     mChineseLang.Add(mLine, tmpString);
                     //
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mInputPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mInputPoint, out tmpString);
                     mEnglishLang.Add(mInputPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirRightP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirRightP, out tmpString);
                     mEnglishLang.Add(mDirRightP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirUpP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirUpP, out tmpString);
                     mEnglishLang.Add(mDirUpP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirLeftP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirLeftP, out tmpString);
                     mEnglishLang.Add(mDirLeftP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirDownP, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDirDownP, out tmpString);
                     mEnglishLang.Add(mDirDownP, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mSetFixedValue, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mSetFixedValue, out tmpString);
                     mEnglishLang.Add(mSetFixedValue, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mFixedPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mFixedPoint, out tmpString);
                     mEnglishLang.Add(mFixedPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mFixedLine, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mFixedLine, out tmpString);
                     mEnglishLang.Add(mFixedLine, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDifference, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mDifference, out tmpString);
                     mEnglishLang.Add(mDifference, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mInterSection, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mInterSection, out tmpString);
                     mEnglishLang.Add(mInterSection, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mUnion, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mUnion, out tmpString);
                     mEnglishLang.Add(mUnion, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mPoint, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mPoint, out tmpString);
                     mEnglishLang.Add(mPoint, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mLine, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mLine, out tmpString);
                     mEnglishLang.Add(mLine, tmpString);
                 }
                 catch (System.Exception ex)

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using CommonLib;
 using hvppleDotNet;
 using ToolSet;
+using StepResType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using hvppleDotNet;
 using ToolSet;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {
@@ -1238,7 +1239,7 @@ namespace VToolLib
         /// </summary>
         private void InitUI()
         {
-            double tOriginRow, tOriginCol, tRefRow2Col1, tRefRow2Col2;
+            double tOriginRow = 0, tOriginCol = 0, tRefRow2Col1 = 0, tRefRow2Col2 = 0;
             // With no parameter object, every control keeps its designer value. Only the changed
             // flag and the selected tab are set.
             if (mToolParam != null)
@@ -1352,7 +1353,7 @@ namespace VToolLib
                 }
 
                 // Only the fourth output of GetAnnulus is used, as the ring width.
-                mToolParam.mRoiParam.GetAnnulus(out tOriginRow, out tOriginCol, out tRefRow2Col1, out tRefRow2Col2);
+                mToolParam.mRoiParam.GetAnnulus(ref tOriginRow, ref tOriginCol, ref tRefRow2Col1, ref tRefRow2Col2);
                 numericUpDown_AnnulusWidth.Value = (int)tRefRow2Col2;
 
                 numericUpDown_CenterX.Value = (int)mToolParam.mColCenter;

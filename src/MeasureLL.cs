@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ToolSet;
 using hvppleDotNet;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

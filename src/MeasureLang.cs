@@ -192,7 +192,7 @@ namespace VToolLib
                 this.mXmlFile = XmlFileName;
                 // The language is chosen before any label is read. So mUsedLang is already set
                 // even when loading the labels fails later.
-                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", ref temp);
+                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out temp);
                 // The match is exact and case-sensitive. Any other value, including a missing node
                 // left as null, falls through to Chinese.
                 if (temp == "English")
@@ -224,91 +224,91 @@ namespace VToolLib
                     // The same local node is reused for every read, and whatever it holds after
                     // each call is stored, null included. Dictionary accepts null values, so a
                     // null label surfaces as a null property rather than an exception.
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mLength, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mLength, out node);
                     mChineseLang.Add(mLength, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mWidth, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mWidth, out node);
                     mChineseLang.Add(mWidth, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mHeight, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mHeight, out node);
                     mChineseLang.Add(mHeight, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mThreshold, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mThreshold, out node);
                     mChineseLang.Add(mThreshold, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mMinScore, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mMinScore, out node);
                     mChineseLang.Add(mMinScore, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mDirection, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mDirection, out node);
                     mChineseLang.Add(mDirection, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPositive, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPositive, out node);
                     mChineseLang.Add(mPositive, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mNegative, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mNegative, out node);
                     mChineseLang.Add(mNegative, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mBoth, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mBoth, out node);
                     mChineseLang.Add(mBoth, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPointSelect, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPointSelect, out node);
                     mChineseLang.Add(mPointSelect, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mFirst, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mFirst, out node);
                     mChineseLang.Add(mFirst, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mLast, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mLast, out node);
                     mChineseLang.Add(mLast, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mAll, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mAll, out node);
                     mChineseLang.Add(mAll, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mDrawTarget, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mDrawTarget, out node);
                     mChineseLang.Add(mDrawTarget, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint, out node);
                     mChineseLang.Add(mInputPoint, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint1, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint1, out node);
                     mChineseLang.Add(mInputPoint1, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint2, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputPoint2, out node);
                     mChineseLang.Add(mInputPoint2, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine, out node);
                     mChineseLang.Add(mInputLine, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine1, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine1, out node);
                     mChineseLang.Add(mInputLine1, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine2, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mInputLine2, out node);
                     mChineseLang.Add(mInputLine2, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPixelSize, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolMeasure." + mPixelSize, out node);
                     mChineseLang.Add(mPixelSize, node);
                     // English is loaded only after all Chinese entries. An exception in the
                     // Chinese block therefore leaves the English table empty as well.
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mLength, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mLength, out node);
                     mEnglishLang.Add(mLength, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mWidth, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mWidth, out node);
                     mEnglishLang.Add(mWidth, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mHeight, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mHeight, out node);
                     mEnglishLang.Add(mHeight, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mThreshold, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mThreshold, out node);
                     mEnglishLang.Add(mThreshold, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mMinScore, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mMinScore, out node);
                     mEnglishLang.Add(mMinScore, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mDirection, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mDirection, out node);
                     mEnglishLang.Add(mDirection, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPositive, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPositive, out node);
                     mEnglishLang.Add(mPositive, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mNegative, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mNegative, out node);
                     mEnglishLang.Add(mNegative, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mBoth, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mBoth, out node);
                     mEnglishLang.Add(mBoth, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPointSelect, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPointSelect, out node);
                     mEnglishLang.Add(mPointSelect, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mFirst, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mFirst, out node);
                     mEnglishLang.Add(mFirst, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mLast, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mLast, out node);
                     mEnglishLang.Add(mLast, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mAll, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mAll, out node);
                     mEnglishLang.Add(mAll, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mDrawTarget, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mDrawTarget, out node);
                     mEnglishLang.Add(mDrawTarget, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint, out node);
                     mEnglishLang.Add(mInputPoint, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint1, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint1, out node);
                     mEnglishLang.Add(mInputPoint1, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint2, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputPoint2, out node);
                     mEnglishLang.Add(mInputPoint2, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine, out node);
                     mEnglishLang.Add(mInputLine, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine1, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine1, out node);
                     mEnglishLang.Add(mInputLine1, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine2, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mInputLine2, out node);
                     mEnglishLang.Add(mInputLine2, node);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPixelSize, ref node);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPixelSize, out node);
                     mEnglishLang.Add(mPixelSize, node);
                 }
                 catch (Exception)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using hvppleDotNet;
 using ToolSet;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

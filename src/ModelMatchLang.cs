@@ -174,7 +174,7 @@ namespace VToolLib
             {
                 mXmlFile = XmlFileName;
                 // A missing or unrecognised CurrentLanguage value selects Chinese.
-                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", ref tmpLanguage);
+                mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out tmpLanguage);
                 if (tmpLanguage == "English")
                 {
                     mType = LanguageType.EnglishLT;
@@ -198,92 +198,92 @@ namespace VToolLib
                 //
                 try
                 {
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mFindParam, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mFindParam, out tmpString);
                     // Add throws on a duplicate key, so calling this method a second time leaves
                     // the tables as first loaded, although the active language is still taken from
                     // the new file.
                     mChineseLang.Add(mFindParam, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelParam, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelParam, out tmpString);
                     mChineseLang.Add(mModelParam, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mThresholdTarget, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mThresholdTarget, out tmpString);
                     mChineseLang.Add(mThresholdTarget, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mThresholdWeld, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mThresholdWeld, out tmpString);
                     mChineseLang.Add(mThresholdWeld, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mExcludeSize, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mExcludeSize, out tmpString);
                     mChineseLang.Add(mExcludeSize, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateLevel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateLevel, out tmpString);
                     mChineseLang.Add(mCreateLevel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateNum, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateNum, out tmpString);
                     mChineseLang.Add(mCreateNum, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mMaxAngle, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mMaxAngle, out tmpString);
                     mChineseLang.Add(mMaxAngle, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelScore, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelScore, out tmpString);
                     mChineseLang.Add(mModelScore, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mGreediness, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mGreediness, out tmpString);
                     mChineseLang.Add(mGreediness, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mLoadBaseImage, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mLoadBaseImage, out tmpString);
                     mChineseLang.Add(mLoadBaseImage, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mDrawModelRegion, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mDrawModelRegion, out tmpString);
                     mChineseLang.Add(mDrawModelRegion, tmpString);
                     // PreCreate is read before ModelType here, out of field order. The order only
                     // decides which later labels are lost if one read fails. The two language
                     // blocks use the same order.
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mPreCreate, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mPreCreate, out tmpString);
                     mChineseLang.Add(mPreCreate, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelType, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelType, out tmpString);
                     mChineseLang.Add(mModelType, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelROI, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mModelROI, out tmpString);
                     mChineseLang.Add(mModelROI, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mShape, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mShape, out tmpString);
                     mChineseLang.Add(mShape, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mShapeScale, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mShapeScale, out tmpString);
                     mChineseLang.Add(mShapeScale, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mNccModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mNccModel, out tmpString);
                     mChineseLang.Add(mNccModel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mCreateModel, out tmpString);
                     mChineseLang.Add(mCreateModel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mUpdateModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolModelMatch." + mUpdateModel, out tmpString);
                     mChineseLang.Add(mUpdateModel, tmpString);
                     //
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mFindParam, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mFindParam, out tmpString);
                     mEnglishLang.Add(mFindParam, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelParam, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelParam, out tmpString);
                     mEnglishLang.Add(mModelParam, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mThresholdTarget, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mThresholdTarget, out tmpString);
                     mEnglishLang.Add(mThresholdTarget, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mThresholdWeld, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mThresholdWeld, out tmpString);
                     mEnglishLang.Add(mThresholdWeld, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mExcludeSize, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mExcludeSize, out tmpString);
                     mEnglishLang.Add(mExcludeSize, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateLevel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateLevel, out tmpString);
                     mEnglishLang.Add(mCreateLevel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateNum, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateNum, out tmpString);
                     mEnglishLang.Add(mCreateNum, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mMaxAngle, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mMaxAngle, out tmpString);
                     mEnglishLang.Add(mMaxAngle, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelScore, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelScore, out tmpString);
                     mEnglishLang.Add(mModelScore, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mGreediness, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mGreediness, out tmpString);
                     mEnglishLang.Add(mGreediness, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mLoadBaseImage, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mLoadBaseImage, out tmpString);
                     mEnglishLang.Add(mLoadBaseImage, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mDrawModelRegion, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mDrawModelRegion, out tmpString);
                     mEnglishLang.Add(mDrawModelRegion, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mPreCreate, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mPreCreate, out tmpString);
                     mEnglishLang.Add(mPreCreate, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelType, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelType, out tmpString);
                     mEnglishLang.Add(mModelType, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelROI, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mModelROI, out tmpString);
                     mEnglishLang.Add(mModelROI, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mShape, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mShape, out tmpString);
                     mEnglishLang.Add(mShape, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mShapeScale, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mShapeScale, out tmpString);
                     mEnglishLang.Add(mShapeScale, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mNccModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mNccModel, out tmpString);
                     mEnglishLang.Add(mNccModel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mCreateModel, out tmpString);
                     mEnglishLang.Add(mCreateModel, tmpString);
-                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mUpdateModel, ref tmpString);
+                    mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mUpdateModel, out tmpString);
                     mEnglishLang.Add(mUpdateModel, tmpString);
                 }
                 catch (System.Exception ex)

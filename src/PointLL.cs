@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

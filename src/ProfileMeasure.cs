@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using hvppleDotNet;
 using CommonLib;
 using ToolSet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,6 +6,7 @@ using ToolSet;
 using hvppleDotNet;
 using System.Drawing;
 using CommonLib;
+using ToolResType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using CommonLib;
 using hvppleDotNet;
 using ToolSet;
-using DataUtility;
 using System.Text.RegularExpressions;
 
 namespace VToolLib

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using hvppleDotNet;
+using Result_Type = CommonLib.ResType;
 
 namespace VToolLib
 {
@@ -87,9 +88,9 @@ namespace VToolLib
                 {
                     break;
                 }
-                foreach (ToolSet.CalculateResult calibRes in stepThis.mResList)
+                foreach (CommonLib.CalculateResult calibRes in stepThis.mResList)
                 {
-                    if (calibRes.mResType == ToolSet.Result_Type.Image)
+                    if (calibRes.mResType == Result_Type.Image)
                     {
                         // Items read "stepIndex_ShowName". The handlers parse only the text before
                         // the first '_', so names with underscores still work: "3_Blob_A" yields
@@ -100,7 +101,7 @@ namespace VToolLib
                 }
                 // Only the first result decides whether a step counts as a region source, so every
                 // earlier step must have at least one result or this indexing throws.
-                if (stepThis.mResList[0].mResType == ToolSet.Result_Type.Region)
+                if (stepThis.mResList[0].mResType == Result_Type.Region)
                 {
                     comboBox_InputRegionStep.Items.Add(stepThis.mStepIndex.ToString() + "_" + stepThis.mTool.ToolParam.ShowName);
                 }
@@ -109,9 +110,9 @@ namespace VToolLib
             // JumpStepNo result is listed.
             foreach (ToolSet.StepInfo stepThis in mStepInfoList)
             {
-                foreach (ToolSet.CalculateResult calibRes in stepThis.mResList)
+                foreach (CommonLib.CalculateResult calibRes in stepThis.mResList)
                 {
-                    if (calibRes.mResType == ToolSet.Result_Type.JumpStep || calibRes.mResType == ToolSet.Result_Type.JumpStepNo)
+                    if (calibRes.mResType == Result_Type.JumpStep || calibRes.mResType == Result_Type.JumpStepNo)
                     {
                         comboBox_StepJump.Items.Add(stepThis.mStepIndex.ToString() + "_" + stepThis.mTool.ToolParam.ShowName);
                         break;

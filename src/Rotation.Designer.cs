@@ -2,6 +2,7 @@ using VToolLib;
 using CommonLib;
 using System;
 using System.Collections.Generic;
+using ResultType = CommonLib.ResType;
 namespace VToolLib
 {
     [System.ComponentModel.ToolboxItem(false)]
@@ -109,9 +110,9 @@ namespace VToolLib
                 {
                     comboBox_InputAngle.Items.Add(stepInfo.mStepIndex.ToString() + "_" + stepInfo.mTool.ToolParam.ShowName);
                 }
-                foreach (ToolSet.CalculateResult res in stepInfo.mResList)
+                foreach (CalculateResult res in stepInfo.mResList)
                 {
-                    if (res.mResType == ToolSet.ResultType.RES_POINT || res.mResType == ToolSet.ResultType.RES_REGION)
+                    if (res.mResType == ResultType.RES_POINT || res.mResType == ResultType.RES_REGION)
                     {
                         comboBox_InputPoint.Items.Add(stepInfo.mStepIndex.ToString() + "_" + stepInfo.mTool.ToolParam.ShowName);
                         comboBox_InputRotation.Items.Add(stepInfo.mStepIndex.ToString() + "_" + stepInfo.mTool.ToolParam.ShowName);
@@ -121,9 +122,9 @@ namespace VToolLib
             }
             foreach (ToolSet.StepInfo stepInfo in mStepInfoList)
             {
-                foreach (ToolSet.CalculateResult res in stepInfo.mResList)
+                foreach (CalculateResult res in stepInfo.mResList)
                 {
-                    if (res.mResType == ToolSet.ResultType.RES_JUMP_TO_STEP_0 || res.mResType == ToolSet.ResultType.RES_JUMP_TO_STEP_1)
+                    if (res.mResType == ResultType.RES_JUMP_TO_STEP_0 || res.mResType == ResultType.RES_JUMP_TO_STEP_1)
                     {
                         comboBox_StepJump.Items.Add(stepInfo.mStepIndex.ToString() + "_" + stepInfo.mTool.ToolParam.ShowName);
                         break;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ToolSet;
 using CommonLib;
 using hvppleDotNet;
+using ResultType = CommonLib.ResType;
 
 namespace VToolLib
 {

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 
 using ToolSet;
 using hvppleDotNet;
-using Hardware;
 using CommonLib;
+using ResultType = CommonLib.ResType;
 
 
 namespace VToolLib

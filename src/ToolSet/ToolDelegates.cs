@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using CommonLib;
+
+namespace ToolSet
+{
+    // The host's handlers that more than one tool param calls with the same arguments.
+    public delegate ResStatus CalibrateDelegate(List<StepInfo> StepInfoList);
+    public delegate ResStatus DrawRoiVectorRectDelegate();
+    public delegate ResStatus DrawTargetDelegate(List<StepInfo> StepInfoList);
+    public delegate ResStatus ParamChangedDelegate(List<StepInfo> StepInfoList, bool Changed);
+    public delegate ResStatus SetSectorPhiDelegate(int StartPhi, int EndPhi);
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using CommonLib;
+
+namespace ToolSet
+{
+    [Serializable]
+    public class ToolGenRegionParam : ToolParamBase
+    {
+        public delegate ResStatus DrawRoiRectDelegate();
+        public delegate ResStatus DrawRoiRectExDelegate();
+        public delegate ResStatus DrawRoiCircleDelegate();
+        public delegate ResStatus DrawRoiAnnulusDelegate(double AnnulusWidth);
+
+        public enum RegType
+        {
+            CIRCLE,
+            ANNULUS
+        }
+
+        public int mInputImageStepID;
+        public int mInputModelStepID;
+        public int mInputRegionStepID;
+        public JumpInfo mJumpInfo = new JumpInfo();
+        [NonSerialized]
+        public DrawRoiRectDelegate mDelDrawRoiRect;
+        [NonSerialized]
+        public DrawRoiRectExDelegate mDelDrawRoiRectEx;
+        [NonSerialized]
+        public DrawRoiCircleDelegate mDelDrawRoiCircle;
+        [NonSerialized]
+        public DrawRoiAnnulusDelegate mDelDrawRoiAnnulus;
+        public ROIParam mRoiParam = new ROIParam();
+        public bool mNoNeedModel;
+        public bool mNoInputRegion;
+        [NonSerialized]
+        public ParamChangedDelegate mDelParamChanged;
+        [NonSerialized]
+        public SetSectorPhiDelegate mDelSetSectorPhi;
+        public bool mShowResult;
+        public RegType mRegionType;
+        public int mAnnulusWidth;
+        public int mOffset;
+    }
+}

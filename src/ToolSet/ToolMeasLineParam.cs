@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using CommonLib;
+
+namespace ToolSet
+{
+    [Serializable]
+    public class ToolMeasLineParam : ToolParamBase
+    {
+        public int mInputLineStepID;
+        public JumpInfo mJumpInfo = new JumpInfo();
+        public string mResInfo = "";
+        [NonSerialized]
+        public ParamChangedDelegate mDelParamChanged;
+        public bool mShowResult;
+        public double mJudgeDataMin;
+        public double mJudgeDataMax;
+        public double mPixelSize;
+        public double mOffset;
+        public bool mSignal;
+    }
+}
