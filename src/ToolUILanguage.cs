@@ -3619,6 +3619,7 @@ namespace VToolLib
 				mToolInspectMuraLang.ChangeLanguage(mLanguageType);
 				mToolInspectScratchLang.ChangeLanguage(mLanguageType);
 				mToolInspectWeldRegLang.ChangeLanguage(mLanguageType);
+				mToolInspectGlueLang.ChangeLanguage(mLanguageType);
 			}
 			else
             {
