@@ -1713,9 +1713,10 @@ namespace VToolLib
         private void UpdateFlags()
         {
             string indexInfo = comboBox_ValueConfig.Text.Split('_')[0];
-            // This is the item's position in comboBox_ValueConfig, not the input slot number, and
-            // it is used directly as the mValueSelect entry whose settings are shown.
-            int index = comboBox_ValueConfig.SelectedIndex;
+            // The mValueSelect entry of the first input slot whose text matches, as the checkbox
+            // handlers pick it; 0 when none matches.
+            int index = Math.Max(0, Array.FindIndex(new[] { comboBox_InputStep1, comboBox_InputStep2, comboBox_InputStep3, comboBox_InputStep4,
+                comboBox_InputStep5, comboBox_InputStep6, comboBox_InputStep7, comboBox_InputStep8 }, c => c.Text == comboBox_ValueConfig.Text));
             int comboIndex;
             if (!Int32.TryParse(indexInfo, out comboIndex))
             {

@@ -517,7 +517,7 @@ namespace VToolLib
                 {
                     string strAlignDataStep = comboBox_LocationPoint.Text;
                     strAlignDataStep = strAlignDataStep.Split('_')[0];
-                    mToolParam.mInputAlignDataStepID = int.Parse(strAlignDataStep);
+                    mToolParam.mInputAlignDataStepID = mStepInfoList.Find(st => st.mStepIndex == int.Parse(strAlignDataStep)).mTool.ToolParam.ToolID;
                     foreach (StepInfo s in mStepInfoList)
                     {
                         if (s.mTool.ToolParam.ToolID == mToolParam.mInputAlignDataStepID)
@@ -589,7 +589,7 @@ namespace VToolLib
                 {
                     string strAlignDataStep = comboBox_LocationPoint.Text;
                     strAlignDataStep = strAlignDataStep.Split('_')[0];
-                    mToolParam.mInputAlignDataStepID = int.Parse(strAlignDataStep);
+                    mToolParam.mInputAlignDataStepID = mStepInfoList.Find(st => st.mStepIndex == int.Parse(strAlignDataStep)).mTool.ToolParam.ToolID;
                     foreach (StepInfo s in mStepInfoList)
                     {
                         if (s.mTool.ToolParam.ToolID == mToolParam.mInputAlignDataStepID)

@@ -975,6 +975,7 @@ namespace VToolLib
                 }
 
                 //Spot界面【控件值】
+                dataGridViewCaliPoints.Rows.Clear();
                 for( int i = 0; i < mToolParam.mCaliPointNum; i++ )
                 {
                     dataGridViewCaliPoints.Rows.Add();

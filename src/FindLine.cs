@@ -733,6 +733,7 @@ namespace VToolLib
             double xOff = double.Parse(numericUpDown_XOffset.Value.ToString());
             double yOff = double.Parse(numericUpDown_YOffset.Value.ToString());
             label_RateValue.Text = "x: " + (xOff * rate).ToString("0.00") + " y: " + (yOff * rate).ToString("0.00");
+            mToolParam.mRate = rate;
 
         }
 

@@ -1102,7 +1102,7 @@ namespace VToolLib
             this.numericUpDown_EndPhi.Size = new System.Drawing.Size(127, 29);
             this.numericUpDown_EndPhi.TabIndex = 66;
             this.numericUpDown_EndPhi.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numericUpDown_EndPhi.Click += new System.EventHandler(this.numericUpDown_EndPhi_ValueChanged);
+            this.numericUpDown_EndPhi.ValueChanged += new System.EventHandler(this.numericUpDown_EndPhi_ValueChanged);
             // 
             // label_StartPhi
             // 
@@ -1129,7 +1129,7 @@ namespace VToolLib
             this.numericUpDown_StartPhi.Name = "numericUpDown_StartPhi";
             this.numericUpDown_StartPhi.Size = new System.Drawing.Size(127, 29);
             this.numericUpDown_StartPhi.TabIndex = 65;
-            this.numericUpDown_StartPhi.Click += new System.EventHandler(this.numericUpDown_StartPhi_ValueChanged);
+            this.numericUpDown_StartPhi.ValueChanged += new System.EventHandler(this.numericUpDown_StartPhi_ValueChanged);
             // 
             // numericUpDown_AnnulusWidth
             // 
@@ -1138,7 +1138,7 @@ namespace VToolLib
             this.numericUpDown_AnnulusWidth.Name = "numericUpDown_AnnulusWidth";
             this.numericUpDown_AnnulusWidth.Size = new System.Drawing.Size(127, 29);
             this.numericUpDown_AnnulusWidth.TabIndex = 47;
-            this.numericUpDown_AnnulusWidth.Click += new System.EventHandler(this.numericUpDown_AnnulusWidth_ValueChanged);
+            this.numericUpDown_AnnulusWidth.ValueChanged += new System.EventHandler(this.numericUpDown_AnnulusWidth_ValueChanged);
             // 
             // label_AnnulusWidth
             // 
@@ -1352,6 +1352,7 @@ namespace VToolLib
             this.checkBox_ShowResult.TabIndex = 144;
             this.checkBox_ShowResult.Text = "显示结果";
             this.checkBox_ShowResult.UseVisualStyleBackColor = true;
+            this.checkBox_ShowResult.CheckedChanged += new System.EventHandler(this.checkBox_ShowResult_CheckedChanged);
             // 
             // label_Rename
             // 

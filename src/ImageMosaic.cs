@@ -569,7 +569,11 @@ namespace VToolLib
 
         private void checkBox_ROI_CheckedChanged(object sender, EventArgs e)
         {
+            if (!mInited)
+                return;
 
+            mToolParam.mROIMerge = checkBox_ROI.Checked;
+            groupBox_Param.Enabled = checkBox_ROI.Checked;
         }
 
         private void numericUpDown_X1_ValueChanged(object sender, EventArgs e)

@@ -497,6 +497,7 @@ namespace VToolLib
                 radioButton_Angle.Text = mNewLang.Fixed + mNewLang.Angle;
 
                 checkBox_InputFixed.Text = mNewLang.Input + mNewLang.Fixed + mNewLang.Value;
+                checkBox_InputFixed.Checked = mToolParam.mEnInputValue;
                 groupBox_InputFixed.Text = mNewLang.Input + mNewLang.Fixed + mNewLang.Value;
                 button_InputValue.Text = mNewLang.Input + mNewLang.Fixed + mNewLang.Value;
 

@@ -461,7 +461,7 @@ namespace VToolLib
                 {
                     string mString = comboBox_LocationPoint.Text;
                     mString = mString.Split('_')[0];
-                    mToolParam.mInputAlignDataStepID = int.Parse(mString);
+                    mToolParam.mInputAlignDataStepID = mStepInfoList.Find(st => st.mStepIndex == int.Parse(mString)).mTool.ToolParam.ToolID;
                     foreach (StepInfo tSI in mStepInfoList)
                     {
                         if (tSI.mTool.ToolParam.ToolID == mToolParam.mInputAlignDataStepID)
@@ -528,7 +528,7 @@ namespace VToolLib
                 {
                     string mString = comboBox_LocationPoint.Text;
                     mString = mString.Split('_')[0];
-                    mToolParam.mInputAlignDataStepID = int.Parse(mString);
+                    mToolParam.mInputAlignDataStepID = mStepInfoList.Find(st => st.mStepIndex == int.Parse(mString)).mTool.ToolParam.ToolID;
                     foreach (StepInfo tSI in mStepInfoList)
                     {
                         if (tSI.mTool.ToolParam.ToolID == mToolParam.mInputAlignDataStepID)
@@ -1406,6 +1406,7 @@ namespace VToolLib
                 {
                     checkBox_UseMask.Checked = false;
                 }
+                checkBox_ShowResult.Checked = mToolParam.mShowResult;
 
                 // The mask width and creation level boxes take the stored ints directly, so the
                 // values must fit the controls' ranges.

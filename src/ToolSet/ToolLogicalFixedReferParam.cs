@@ -28,7 +28,7 @@ namespace ToolSet
         [NonSerialized]
         public SetFixedReferDelegate mDelSetFixedRefer;
         public bool mValidResult;
-        public double[] mResData;
+        public double[] mResData = new double[4];
         [NonSerialized]
         public SetFixedReferXYDelegate mDelSetFixedReferXY;
     }
