@@ -129,6 +129,13 @@ namespace VToolLib.Tests
             return shown;
         }
 
+        /// <summary>Clicks the named control, also on a tab page that is not shown.</summary>
+        public void Click(string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(name), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         public void Reload()
         {
             Panel.UpdateUICtrl(Steps.Select(s => s.mTool).ToList());

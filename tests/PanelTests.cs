@@ -1,4 +1,5 @@
 using System.Linq;
+using CommonLib;
 using System.Windows.Forms;
 using Xunit;
 
@@ -63,6 +64,14 @@ namespace VToolLib.Tests
 
                 h.Reload();
                 Assert.Equal(item, h.Get<ComboBox>(combo).Text);
+
+                ComboBox jump = h.All<ComboBox>().FirstOrDefault(c => c.Name == "comboBox_StepJump");
+                if (jump != null)
+                {
+                    jump.SelectedItem = jump.Items.Cast<object>().Single(i => i.ToString().EndsWith("_Judge"));
+                    Application.DoEvents();
+                    Assert.Equal(h.StepID("Judge"), ((ToolSet.JumpInfo)h.Field("mJumpInfo")).mJumpStepID);
+                }
                 Assert.Empty(h.Messages);
             }
         }
@@ -136,6 +145,7 @@ namespace VToolLib.Tests
         {
             using (PanelHarness h = new PanelHarness(panel))
             {
+                Assert.Equal(ResStatus.SUCCESS, h.Panel.InitParam());
                 Assert.Equal(h.Language.Rename, h.Get<CheckBox>("checkBox_Rename").Text);
                 h.Get<CheckBox>("checkBox_Rename").Checked = true;
                 h.Get<TextBox>("textBox_Rename").Text = "Renamed";

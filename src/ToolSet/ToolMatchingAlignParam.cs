@@ -75,9 +75,9 @@ namespace ToolSet
         public CreateModelDelegate mDelCreateModel;
         [NonSerialized]
         public GetResultDelegate mDelGetResult;
-        public int mContrastLow;
-        public int mContrastHigh;
-        public int mComponentSize;
+        public int mContrastLow = 1;
+        public int mContrastHigh = 1;
+        public int mComponentSize = 1;
         [NonSerialized]
         public UpdateModelDelegate mDelUpdateModel;
         public double mFindStartAngel = 1;

@@ -1,0 +1,107 @@
+using System.Linq;
+using System.Windows.Forms;
+using ToolSet;
+using Xunit;
+
+namespace VToolLib.Tests
+{
+    /// <summary>The faults that the panel issues named, each through the panel as the example shows it.</summary>
+    public class PanelSlipTests
+    {
+        private static void Choose(PanelHarness h, string combo, string step)
+        {
+            ComboBox box = h.Get<ComboBox>(combo);
+            box.SelectedItem = box.Items.Cast<object>().First(i => i.ToString().EndsWith("_" + step));
+            Application.DoEvents();
+        }
+
+        [Theory]
+        [InlineData("BlobProc")]
+        [InlineData("MatchingAlignment")]
+        public void DrawingACircleKeepsTheLocateStepsToolIDAndTakesItsCenter(string panel)
+        {
+            using (PanelHarness h = new PanelHarness(panel))
+            {
+                Choose(h, "comboBox_LocationPoint", "Locate");
+                h.Get<ComboBox>("comboBox_ROIType").SelectedIndex = 2;
+                h.Click("button_DrawROI");
+                Assert.Equal(h.StepID("Locate"), (int)h.Field("mInputAlignDataStepID"));
+                Assert.Equal(240.0, (double)h.Field("mRowCenter"));
+                Assert.Contains("mDelDrawRoiCircle()", h.Calls.ToString());
+            }
+        }
+
+        [Fact]
+        public void GenRegionStoresShowResultAndSendsTheSector()
+        {
+            using (PanelHarness h = new PanelHarness("GenRegion"))
+            {
+                h.Change("checkBox_ShowResult");
+                Assert.True((bool)h.Field("mShowResult"));
+                h.Change("numericUpDown_StartPhi");
+                Assert.Contains("mDelSetSectorPhi(1, ", h.Calls.ToString());
+            }
+        }
+
+        [Fact]
+        public void FindLineKeepsAnEditedRateOverAReload()
+        {
+            using (PanelHarness h = new PanelHarness("FindLine"))
+            {
+                h.Get<NumericUpDown>("numericUpDown_Rate").Value = 2.5m;
+                Application.DoEvents();
+                h.Panel.InitParam();
+                Assert.Equal(2.5m, h.Get<NumericUpDown>("numericUpDown_Rate").Value);
+            }
+        }
+
+        [Theory]
+        [InlineData("MatchingAlignment", "mShowResult", "checkBox_ShowResult")]
+        [InlineData("LogicalFixedRefer", "mEnInputValue", "checkBox_InputFixed")]
+        public void InitParamShowsAStoredFlag(string panel, string field, string box)
+        {
+            using (PanelHarness h = new PanelHarness(panel))
+            {
+                h.Param.GetType().GetField(field).SetValue(h.Param, true);
+                h.Panel.InitParam();
+                Assert.True(h.Get<CheckBox>(box).Checked);
+            }
+        }
+
+        [Fact]
+        public void ImageMosaicRoiBoxStoresTheMergeAndEnablesItsParams()
+        {
+            using (PanelHarness h = new PanelHarness("ImageMosaic"))
+            {
+                h.Change("checkBox_ROI");
+                Assert.True((bool)h.Field("mROIMerge"));
+                Assert.True(h.Get<GroupBox>("groupBox_Param").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CalibrationGridKeepsOneRowAPointOverALanguageSwitch()
+        {
+            using (PanelHarness h = new PanelHarness("Calibration"))
+            {
+                int points = (int)h.Field("mCaliPointNum");
+                VToolLibExample.ExampleHost.ChangeLanguage(h.Panel, CommonLib.LanguageType.Chinese);
+                Assert.Equal(points, h.Get<DataGridView>("dataGridViewCaliPoints").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void AssembleDataShowsTheSettingsOfTheSlotItEdits()
+        {
+            using (PanelHarness h = new PanelHarness("AssembleData"))
+            {
+                Choose(h, "comboBox_InputStep2", "Point");
+                ToolAssembleDataParam param = (ToolAssembleDataParam)h.Param;
+                param.mValueSelect[1].mXEnable = true;
+                h.Panel.InitParam();
+                Assert.Equal("4_Point", h.Get<ComboBox>("comboBox_ValueConfig").Text);
+                Assert.True(h.Get<CheckBox>("checkBox_X").Checked);
+            }
+        }
+    }
+}
