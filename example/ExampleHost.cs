@@ -134,8 +134,9 @@ namespace VToolLibExample
             form.Show();
             panel.UpdateUICtrl(steps.Select(s => s.mTool).ToList());
 
-            PictureBox view = new PictureBox { Size = new Size(320, 240) };
+            PictureBox view = new PictureBox { Dock = DockStyle.Right, Width = 320, BackColor = Color.Black };
             form.Controls.Add(view);
+            control.BringToFront();
             ToolBase tool = new ToolBase { ToolParam = param };
             OpenWind.AttachUIWind(view, tool);
             panel.AttachControlUI(view, tool.UIWind.L);

@@ -145,6 +145,8 @@ namespace VToolLib.Tests
         public void Dispose()
         {
             mDialogCloser.Stop();
+            sLanguage.ChangeLanguage(LanguageType.English);
+            sNewLanguage.ChangeLanguage(LanguageType.English);
             Form.Close();
             Form.Dispose();
             ExampleHost.Output = Console.Out;

@@ -80,13 +80,14 @@ namespace VToolLib.Tests
         }
 
         [Fact]
-        public void CalibrationGridKeepsOneRowAPointOverALanguageSwitch()
+        public void ALanguageSwitchShowsTheNewLabelsAndCalibrationKeepsOneGridRowAPoint()
         {
             using (PanelHarness h = new PanelHarness("Calibration"))
             {
                 int points = (int)h.Field("mCaliPointNum");
                 VToolLibExample.ExampleHost.ChangeLanguage(h.Panel, CommonLib.LanguageType.Chinese);
                 Assert.Equal(points, h.Get<DataGridView>("dataGridViewCaliPoints").Rows.Count);
+                Assert.Equal("重命名", h.Get<CheckBox>("checkBox_Rename").Text);
             }
         }
 
