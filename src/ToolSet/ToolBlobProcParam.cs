@@ -7,13 +7,6 @@ namespace ToolSet
     [Serializable]
     public class ToolBlobProcParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiRectExDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus DrawRoiAnnulusDelegate(double Width);
-        public delegate ResStatus ModifyCenterDelegate(int RowMove, int ColMove);
-        public delegate ResStatus ModifyRadiusDelegate(int Radius);
-
         public int mInputAlignDataStepID;
         public bool mNoNeedAlignData;
         public int mInputModelStepID;

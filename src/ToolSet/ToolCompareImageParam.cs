@@ -7,14 +7,9 @@ namespace ToolSet
     [Serializable]
     public class ToolCompareImageParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus DrawRoiAnnulusDelegate(double Radius);
-        public delegate ResStatus SaveBaseImageDelegate(string[] ImagePathes);
+        public delegate ResStatus SaveBaseImageDelegate(string[] ImagePaths);
         public delegate ResStatus UseCurrentImageDelegate(List<StepInfo> StepInfoList);
         public delegate ResStatus GenBaseDelegate();
-        public delegate ResStatus ModifyCenterDelegate(int Modify_Position_X, int Modify_Position_Y);
-        public delegate ResStatus ModifyRadiusDelegate(int Modify_Position_R);
 
         public enum ImageChannel
         {

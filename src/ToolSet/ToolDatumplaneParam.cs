@@ -11,7 +11,7 @@ namespace ToolSet
         public delegate ResStatus DrawRoiRectExDelegate(int ItemIndex);
         public delegate ResStatus DrawRoiCircleDelegate(int ItemIndex);
         public delegate ResStatus DrawRoiAnnulusDelegate(int ItemIndex, double AnnulusWidth);
-        public delegate ResStatus ModifyRadiusDelegate(int ItemIndex, int Distane);
+        public delegate ResStatus ModifyRadiusDelegate(int ItemIndex, int Radius);
         public delegate ResStatus ModifyAnnulusDelegate(int ItemIndex, double AnnulusWidth);
         public delegate ResStatus InsertDelegate(int ItemIndex);
         public delegate ResStatus AddDelegate();

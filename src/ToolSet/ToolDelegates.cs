@@ -9,4 +9,10 @@ namespace ToolSet
     public delegate ResStatus DrawTargetDelegate(List<StepInfo> StepInfoList);
     public delegate ResStatus ParamChangedDelegate(List<StepInfo> StepInfoList, bool Changed);
     public delegate ResStatus SetSectorPhiDelegate(int StartPhi, int EndPhi);
+    public delegate ResStatus DrawRoiAnnulusDelegate(double AnnulusWidth);
+    public delegate ResStatus DrawRoiCircleDelegate();
+    public delegate ResStatus DrawRoiRectDelegate();
+    public delegate ResStatus DrawRoiRectExDelegate();
+    public delegate ResStatus ModifyRadiusDelegate(int Radius);
+    public delegate ResStatus ModifyCenterDelegate(int CenterX, int CenterY);
 }

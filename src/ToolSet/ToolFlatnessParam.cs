@@ -7,11 +7,6 @@ namespace ToolSet
     [Serializable]
     public class ToolFlatnessParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus ModifyCenterDelegate(int OffsetX, int OffsetY);
-        public delegate ResStatus ModifyRadiusDelegate(int Radius);
-
         public int mInputModelStepID;
         public bool mNoNeedModel;
         public int mInputImageStepID;

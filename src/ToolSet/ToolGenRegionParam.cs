@@ -7,11 +7,6 @@ namespace ToolSet
     [Serializable]
     public class ToolGenRegionParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiRectExDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus DrawRoiAnnulusDelegate(double AnnulusWidth);
-
         public enum RegType
         {
             CIRCLE,

@@ -8,9 +8,9 @@ namespace ToolSet
     public class ToolLoadRegParam : ToolParamBase
     {
         public delegate ResStatus SaveModelDelDelegate();
-        public delegate ResStatus ReadRegionDelegate(List<StepInfo> StepInfoList, string Fpath);
-        public delegate ResStatus SaveCurrentRegionDelegate(List<StepInfo> StepInfoList, string Fpath);
-        public delegate ResStatus ReadRegionImageDelegate(List<StepInfo> StepInfoList, string Fpath);
+        public delegate ResStatus ReadRegionDelegate(List<StepInfo> StepInfoList, string FilePath);
+        public delegate ResStatus SaveCurrentRegionDelegate(List<StepInfo> StepInfoList, string FilePath);
+        public delegate ResStatus ReadRegionImageDelegate(List<StepInfo> StepInfoList, string FilePath);
         public delegate ResStatus UseCurrentRegionDelegate(List<StepInfo> StepInfoList);
         public delegate ResStatus MoveUsedRegionDelegate(List<StepInfo> StepInfoList, double X, double Y, double Angle);
 

@@ -7,11 +7,6 @@ namespace ToolSet
     [Serializable]
     public class ToolMatchingAlignParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus DrawRoiAnnulusDelegate(double RingW);
-        public delegate ResStatus ModifyCenterDelegate(int X, int Y);
-        public delegate ResStatus ModifyRadiusDelegate(int Radius);
         public delegate ResStatus SetTimeoutDelegate(int FindTimeOut);
         public delegate ResStatus CreateModelDelegate(List<StepInfo> StepInfoList);
         public delegate ResStatus GetResultDelegate(out double OriginRow, out double OriginCol, out double RefRow2Col1, out double RefRow2Col2, out double Count1, out double Count2);

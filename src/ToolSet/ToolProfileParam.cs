@@ -7,13 +7,6 @@ namespace ToolSet
     [Serializable]
     public class ToolProfileParam : ToolParamBase
     {
-        public delegate ResStatus DrawRoiRectDelegate();
-        public delegate ResStatus DrawRoiRectExDelegate();
-        public delegate ResStatus DrawRoiCircleDelegate();
-        public delegate ResStatus DrawRoiAnnulusDelegate(double AnnulusWidth);
-        public delegate ResStatus ModifyCenterDelegate(int CenterX, int CenterY);
-        public delegate ResStatus ModifyRadiusDelegate(int Radius);
-
         public int mInputModelStepID;
         public bool mNoNeedModel;
         public int mInputImageStepID;

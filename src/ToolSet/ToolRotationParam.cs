@@ -8,8 +8,8 @@ namespace ToolSet
     public class ToolRotationParam : ToolParamBase
     {
         public delegate ResStatus InputPointDelegate(List<StepInfo> StepInfoList, int Index, ref double Row, ref double Col);
-        public delegate ResStatus GetRotationPointDelegate(ref double Crow, ref double Ccol);
-        public delegate ResStatus ReCalculatePointDelegate(ref double Crow, ref double Ccol);
+        public delegate ResStatus GetRotationPointDelegate(ref double Row, ref double Col);
+        public delegate ResStatus ReCalculatePointDelegate(ref double Row, ref double Col);
         public delegate ResStatus SetPointDelegate(double Row, double Col);
 
         public int mInputAngleStepID;
