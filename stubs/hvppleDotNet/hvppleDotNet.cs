@@ -19,11 +19,6 @@ namespace hvppleDotNet
             mValue = value;
         }
 
-        public object Value
-        {
-            get { return mValue; }
-        }
-
         public long L
         {
             get { return Convert.ToInt64(mValue is IntPtr ? (object)((IntPtr)mValue).ToInt64() : mValue); }
@@ -31,7 +26,6 @@ namespace hvppleDotNet
 
         public static implicit operator HTuple(long value) { return new HTuple(value); }
         public static implicit operator HTuple(int value) { return new HTuple((long)value); }
-        public static implicit operator HTuple(double value) { return new HTuple(value); }
         public static implicit operator HTuple(string value) { return new HTuple(value); }
         public static implicit operator HTuple(IntPtr value) { return new HTuple(value); }
 
@@ -64,14 +58,6 @@ namespace hvppleDotNet
     {
         private static readonly Dictionary<long, HWindowState> mWindows = new Dictionary<long, HWindowState>();
         private static long mNextHandle = 1;
-        private static string mCheck = "father";
-
-        /// <summary>The last SetCheck argument.</summary>
-        public static string Check
-        {
-            get { return mCheck; }
-        }
-
         /// <summary>The state of an open window, or null when the handle is closed or unknown.</summary>
         public static HWindowState GetWindowState(HTuple windowHandle)
         {
@@ -82,9 +68,9 @@ namespace hvppleDotNet
             }
         }
 
+        /// <summary>Turns the real library's check of a window's father on or off; nothing to keep here.</summary>
         public static void SetCheck(HTuple checkType)
         {
-            mCheck = checkType.ToString();
         }
 
         public static void OpenWindow(HTuple row, HTuple column, HTuple width, HTuple height, HTuple fatherWindow,
