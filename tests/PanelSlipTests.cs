@@ -84,9 +84,10 @@ namespace VToolLib.Tests
         {
             using (PanelHarness h = new PanelHarness("Calibration"))
             {
-                int points = (int)h.Field("mCaliPointNum");
+                ((ToolCalibrationParam)h.Param).mCaliPointNum = 4;
+                h.Panel.InitParam();
                 VToolLibExample.ExampleHost.ChangeLanguage(h.Panel, CommonLib.LanguageType.Chinese);
-                Assert.Equal(points, h.Get<DataGridView>("dataGridViewCaliPoints").Rows.Count);
+                Assert.Equal(4, h.Get<DataGridView>("dataGridViewCaliPoints").Rows.Count);
                 Assert.Equal("重命名", h.Get<CheckBox>("checkBox_Rename").Text);
             }
         }

@@ -24,9 +24,8 @@ namespace CommonLib
                 mFile = XmlFileName;
                 return ResStatus.SUCCESS;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                EldanorLog.GetInstance().WriteExceptionLog(e.Message);
                 return ResStatus.XML_OPEN_FAIL;
             }
         }
