@@ -17,18 +17,18 @@ namespace ToolSet
         [NonSerialized]
         public InputImageDelegate mDelInputImage;
         public int mCaliPointNum;
-        public double[] mImageX = new double[100];
-        public double[] mImageY = new double[100];
-        public double[] mRealX = new double[100];
-        public double[] mRealY = new double[100];
+        public double[] mImageX = new double[24];
+        public double[] mImageY = new double[24];
+        public double[] mRealX = new double[24];
+        public double[] mRealY = new double[24];
         [NonSerialized]
         public CalibrateDelegate mDelCalibrate;
         [NonSerialized]
         public FindCircleDelegate mDelFindCircle;
-        public double[] mRoiCircleY = new double[100];
-        public double[] mRoiCircleX = new double[100];
-        public double[] mRoiCircleRad = new double[100];
-        public double[] mImageRad = new double[100];
+        public double[] mRoiCircleY = new double[24];
+        public double[] mRoiCircleX = new double[24];
+        public double[] mRoiCircleRad = new double[24];
+        public double[] mImageRad = new double[24];
         [NonSerialized]
         public ShowCoordinateDelegate mDelShowCoordinate;
         public bool mDarkFlag;
