@@ -711,6 +711,7 @@ namespace VToolLib
                 checkBox_Normal.Text = mNewLang.Normal;
                 checkBox_Horizontal.Text = mNewLang.Horizontal;
                 checkBox_NGJump.Text = "NG" + mLanguage.Jump;
+                checkBox_NGJump.Checked = mToolParam.mJumpInfo.mNGJumpFlag;
 
                 label_Rename.Text = mToolParam.ToolName + " " + mToolParam.ToolID.ToString();
 

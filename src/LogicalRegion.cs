@@ -763,6 +763,7 @@ namespace VToolLib
                 label_InputRegionStep2.Text = mLanguage.InputRegionStep + "2";
                 label_JumpStep.Text = mLanguage.Jump + mLanguage.Step;
                 checkBox_NGJump.Text = "NG" + mLanguage.Jump;
+                checkBox_NGJump.Checked = mToolParam.mJumpInfo.mNGJumpFlag;
 
                 radioButton_Difference.Text = mLanguage.LogicalLanguage.Difference;
                 radioButton_Intersection.Text = mLanguage.LogicalLanguage.InterSection;

@@ -58,11 +58,14 @@ namespace VToolLib.Tests
         [Theory]
         [InlineData("MatchingAlignment", "mShowResult", "checkBox_ShowResult")]
         [InlineData("LogicalFixedRefer", "mEnInputValue", "checkBox_InputFixed")]
+        [InlineData("LogicalRegion", "mNGJumpFlag", "checkBox_NGJump")]
+        [InlineData("ImageMosaic", "mNGJumpFlag", "checkBox_NGJump")]
         public void InitParamShowsAStoredFlag(string panel, string field, string box)
         {
             using (PanelHarness h = new PanelHarness(panel))
             {
-                h.Param.GetType().GetField(field).SetValue(h.Param, true);
+                object owner = field == "mNGJumpFlag" ? h.Field("mJumpInfo") : h.Param;
+                owner.GetType().GetField(field).SetValue(owner, true);
                 h.Panel.InitParam();
                 Assert.True(h.Get<CheckBox>(box).Checked);
             }
