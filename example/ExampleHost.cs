@@ -120,15 +120,16 @@ namespace VToolLibExample
             Control control = (Control)Activator.CreateInstance(panelType);
             InterfaceToolUIBase panel = (InterfaceToolUIBase)control;
             ToolParamBase param = NewParam(panelType);
-            param.ToolID = 100 + steps.Count + 1;
-            param.StepIndex = steps.Count + 1;
+            int index = steps.Count + 1;
+            param.ToolID = 100 + index;
+            param.StepIndex = index;
             HookDelegates(param);
             panel.ToolParam = param;
             panel.StepInfoList = steps;
             panel.Language = language;
             panel.NewLanguage = newLanguage;
-            panel.RenameToolDel = index => Output.WriteLine("RenameToolDel(" + index + "): " + panel.ToolParam.ShowName);
-            panel.ControlIndex = steps.Count + 1;
+            panel.RenameToolDel = i => Output.WriteLine("RenameToolDel(" + i + "): " + panel.ToolParam.ShowName);
+            panel.ControlIndex = index;
             control.Dock = DockStyle.Fill;
             form.Controls.Add(control);
             form.Show();
@@ -143,6 +144,15 @@ namespace VToolLibExample
             return panel;
         }
 
+        /// <summary>Loads the shipped language file into both label sets.</summary>
+        public static void LoadLanguages(out ToolUILanguage language, out MultiLangu newLanguage)
+        {
+            language = new ToolUILanguage();
+            newLanguage = new MultiLangu();
+            language.InputResource(LanguageFile);
+            newLanguage.InputResource(LanguageFile);
+        }
+
         /// <summary>Switches the labels and shows them on the panel.</summary>
         public static void ChangeLanguage(InterfaceToolUIBase panel, LanguageType type)
         {
@@ -155,10 +165,9 @@ namespace VToolLibExample
         public static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            ToolUILanguage language = new ToolUILanguage();
-            MultiLangu newLanguage = new MultiLangu();
-            language.InputResource(LanguageFile);
-            newLanguage.InputResource(LanguageFile);
+            ToolUILanguage language;
+            MultiLangu newLanguage;
+            LoadLanguages(out language, out newLanguage);
 
             string name = args.Length > 0 ? args[0] : null;
             if (name == null)

@@ -34,10 +34,7 @@ namespace VToolLib.Tests
         {
             if (sLanguage == null)
             {
-                sLanguage = new ToolUILanguage();
-                sNewLanguage = new MultiLangu();
-                sLanguage.InputResource(ExampleHost.LanguageFile);
-                sNewLanguage.InputResource(ExampleHost.LanguageFile);
+                ExampleHost.LoadLanguages(out sLanguage, out sNewLanguage);
             }
             sLanguage.ChangeLanguage(LanguageType.English);
             sNewLanguage.ChangeLanguage(LanguageType.English);

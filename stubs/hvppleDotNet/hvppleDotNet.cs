@@ -58,6 +58,7 @@ namespace hvppleDotNet
     {
         private static readonly Dictionary<long, HWindowState> mWindows = new Dictionary<long, HWindowState>();
         private static long mNextHandle = 1;
+
         /// <summary>The state of an open window, or null when the handle is closed or unknown.</summary>
         public static HWindowState GetWindowState(HTuple windowHandle)
         {
