@@ -20,7 +20,7 @@ namespace VToolLibExample
         /// <summary>The language file that the library ships beside the program.</summary>
         public static string LanguageFile
         {
-            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language", "ToolUILanguage.xml"); }
+            get { return Path.Combine(Path.GetDirectoryName(typeof(ExampleHost).Assembly.Location), "Language", "ToolUILanguage.xml"); }
         }
 
         /// <summary>Where the handlers print; standard output unless a caller sets it.</summary>
