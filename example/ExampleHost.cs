@@ -153,12 +153,13 @@ namespace VToolLibExample
             newLanguage.InputResource(LanguageFile);
         }
 
-        /// <summary>Switches the labels and shows them on the panel.</summary>
+        /// <summary>Switches the labels and shows them on the panel, step lists included.</summary>
         public static void ChangeLanguage(InterfaceToolUIBase panel, LanguageType type)
         {
             panel.Language.ChangeLanguage(type);
             panel.NewLanguage.ChangeLanguage(type);
             panel.InitParam();
+            panel.UpdateUICtrl(panel.StepInfoList.Select(s => s.mTool).ToList());
         }
 
         [STAThread]

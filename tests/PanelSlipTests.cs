@@ -83,7 +83,7 @@ namespace VToolLib.Tests
         }
 
         [Fact]
-        public void ALanguageSwitchShowsTheNewLabelsAndCalibrationKeepsOneGridRowAPoint()
+        public void ALanguageSwitchShowsTheNewLabelsAndStepListsAndCalibrationKeepsOneGridRowAPoint()
         {
             using (PanelHarness h = new PanelHarness("Calibration"))
             {
@@ -92,6 +92,13 @@ namespace VToolLib.Tests
                 VToolLibExample.ExampleHost.ChangeLanguage(h.Panel, CommonLib.LanguageType.Chinese);
                 Assert.Equal(4, h.Get<DataGridView>("dataGridViewCaliPoints").Rows.Count);
                 Assert.Equal("重命名", h.Get<CheckBox>("checkBox_Rename").Text);
+            }
+            using (PanelHarness h = new PanelHarness("FindLine"))
+            {
+                Choose(h, "comboBox_InputStep", "Image");
+                VToolLibExample.ExampleHost.ChangeLanguage(h.Panel, CommonLib.LanguageType.Chinese);
+                Assert.Equal(h.Language.No + h.Language.Jump, h.Get<ComboBox>("comboBox_StepJump").Items[0]);
+                Assert.Equal("1_Image", h.Get<ComboBox>("comboBox_InputStep").Text);
             }
         }
 
