@@ -24,8 +24,6 @@ namespace CommonLib
             "Threshold", "Type", "Union", "Up", "Value", "White"
         };
 
-        private LanguageType mType;
-        private string mXmlFile;
         private XmlOperate mXmlOp;
         private Dictionary<string, string> mChineseLang;
         private Dictionary<string, string> mEnglishLang;
@@ -447,7 +445,6 @@ namespace CommonLib
             {
                 return ResStatus.XML_OPEN_FAIL;
             }
-            mXmlFile = XmlFileName;
             mXmlOp.GetNodeValue("ToolUILanguageRoot.Used.CurrentLanguage", out value);
             if (value == "English")
             {
@@ -478,7 +475,6 @@ namespace CommonLib
         /// <summary>Switches the active dictionary without reading the file again.</summary>
         public ResStatus ChangeLanguage(LanguageType LanType)
         {
-            mType = LanType;
             if (LanType == LanguageType.English)
             {
                 mUsedLang = mEnglishLang;
