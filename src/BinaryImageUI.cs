@@ -411,6 +411,7 @@ namespace VToolLib
                     }
                 }
                 mToolParam.mInputImageStepID = realID;
+                mParamChanged = true;
             }
             catch (SystemException ex)
             {
@@ -438,6 +439,7 @@ namespace VToolLib
                     }
                 }
                 mToolParam.mInputRegionStepID = realID;
+                mParamChanged = true;
             }
             catch (SystemException ex)
             {
@@ -456,6 +458,7 @@ namespace VToolLib
             {
                 mToolParam.mJumpInfo.mJumpStepID = 0;
                 mToolParam.mJumpInfo.mJumpEnable = false;
+                mParamChanged = true;
                 return;
             }
             string str = this.comboBox_StepJump.Text;
@@ -476,6 +479,7 @@ namespace VToolLib
                 // checkBox_NGJump.
                 mToolParam.mJumpInfo.mJumpStepID = realID;
                 mToolParam.mJumpInfo.mJumpEnable = true;
+                mParamChanged = true;
             }
             catch (SystemException ex)
             {
@@ -489,6 +493,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
             if (checkBox_NGJump.Checked)
             {
                 mToolParam.mJumpInfo.mNGJumpFlag = true;
@@ -505,6 +510,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
             if (this.checkBox_WhiteFlag.Checked)
             {
                 this.mToolParam.mWhiteFlag = true;
