@@ -565,9 +565,8 @@ namespace VToolLib
                 return;
             }
 
-            // This works because the box shows no decimal places, so Value.ToString() gives "12".
-            // With decimal places it would give "12.5" and int.Parse would throw.
-            int Distane = int.Parse(numericUpDown_Radius.Value.ToString());
+            // The value keeps the fraction of a stored radius, so it is rounded to a whole number.
+            int Distane = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelModifyRadius(mItemIndex, Distane);
             // The parameter change is reported first; the result text is refreshed afterwards.
             mToolParam.mDelParamChanged(StepInfoList, true);
@@ -611,7 +610,7 @@ namespace VToolLib
 
         private void button_Delete_Click(object sender, EventArgs e)//删除ROI
         {
-            if (listBox_ShowROI.Items.Count > 0 && mToolParam.mDelDelete != null)
+            if (listBox_ShowROI.Items.Count > 0 && mItemIndex >= 0 && mToolParam.mDelDelete != null)
             {
                 mToolParam.mDelDelete(mItemIndex);
                 // The whole list is then rebuilt, so the remaining labels are renumbered ROI_0 to
