@@ -129,7 +129,7 @@ namespace VToolLib
                 }
                 foreach (CalculateResult tRes in tSInfo.mResList)
                 {
-                    if (tRes.mResType == ResultType.RESULT_TYPE_REGION)
+                    if (tRes.mResType == ResultType.RESULT_TYPE_IMAGE)
                     {
                         comboBox_InputStep.Items.Add(tSInfo.mStepIndex.ToString() + "_" + tSInfo.mTool.ToolParam.ShowName);
                         break;

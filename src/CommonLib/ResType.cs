@@ -11,7 +11,7 @@ namespace CommonLib
         IMAGE = Image, OBJ_IMAGE = Image, RESULT_HALCON_OBJECT_IMG = Image, EnumResImage = Image,
         VALUE_IMAGE = Image, RESINFO_HOBJECT_IMAGE = Image, IMAGE_OBJECT = Image, IMAGE_BUFF = Image,
         IMAGE_PTR = Image, RESULT_IMAGE = Image, ImageRegPoint = Image, RES_REGION = Image,
-        OBJ_REGION = Image, RESULT_TYPE_REGION = Image,
+        OBJ_REGION = Image, RESULT_TYPE_IMAGE = Image,
         Region = 2,
         REGION = Region, RESULT_HALCON_OBJECT_REG = Region, EnumResRegion = Region,
         RESINFO_HOBJECT_REGION = Region, StepResRegion = Region, RT_REGION_DATA = Region,
