@@ -587,9 +587,9 @@ namespace VToolLib
             {
                 return;
             }
-            // Value is a decimal with no fraction digits here, so its text parses as an int; the
-            // designer range of ±9999999 stays within int.
-            mToolParam.mRaidusOffset = int.Parse(numericUpDown_RadiusOffset.Value.ToString());
+            // Value is a decimal that can keep a typed fraction, so it is rounded to a whole
+            // number; the designer range of ±9999999 stays within int.
+            mToolParam.mRaidusOffset = Convert.ToInt32(numericUpDown_RadiusOffset.Value);
             // A radius change makes the step run again with the current step list, and the
             // refreshed result text is then shown.
             mToolParam.mDelParamChanged(this.mStepInfoList, true);
