@@ -547,9 +547,9 @@ namespace VToolLib
         {
             if (!mInited) { return; }
 
-            // Value is a decimal limited to ±999999 by the designer, so it fits an int. With no
-            // decimal places, 12 becomes "12" and parses to 12.
-            mToolParam.mXOffset = int.Parse(numericUpDown_XOffset.Value.ToString());
+            // Value is a decimal limited to ±999999 by the designer, so it fits an int. A typed
+            // fraction is rounded to an integer.
+            mToolParam.mXOffset = Convert.ToInt32(numericUpDown_XOffset.Value);
             // ShowResRegInfo runs after the delegate so the result text shows mResInfo as the
             // delegate left it.
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -560,7 +560,7 @@ namespace VToolLib
         {
             if (!mInited) { return; }
 
-            mToolParam.mYOffset = int.Parse(numericUpDown_YOffset.Value.ToString());
+            mToolParam.mYOffset = Convert.ToInt32(numericUpDown_YOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
