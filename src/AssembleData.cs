@@ -1582,9 +1582,8 @@ namespace VToolLib
                 i = 7;
             }
 
-            // Value is a decimal. With no decimal places its string is a whole number, e.g. "3",
-            // which Convert.ToInt32 accepts.
-            mToolParam.mValueSelect[i].mValueCnt = Convert.ToInt32(numericUpDown_ValueNum.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            mToolParam.mValueSelect[i].mValueCnt = Convert.ToInt32(numericUpDown_ValueNum.Value);
         }
 
         private void UpdateValueSelect()

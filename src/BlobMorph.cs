@@ -546,10 +546,9 @@ namespace VToolLib
             {
                 return;
             }
-            // This works because the control has no decimal places, so Value.ToString() gives a
-            // plain integer such as "15". With decimal places the text would be "15.0" and
-            // int.Parse would throw. The designer Maximum of 99999 keeps the value within int.
-            mToolParam.mCircleValue = int.Parse(numericUpDown_Radius.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The designer Maximum of
+            // 99999 keeps the value within int.
+            mToolParam.mCircleValue = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -560,7 +559,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mWidthValue = int.Parse(numericUpDown_Width.Value.ToString());
+            mToolParam.mWidthValue = Convert.ToInt32(numericUpDown_Width.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -571,7 +570,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mHeightValue = int.Parse(numericUpDown_Height.Value.ToString());
+            mToolParam.mHeightValue = Convert.ToInt32(numericUpDown_Height.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }

@@ -838,8 +838,8 @@ namespace VToolLib
             }
 
             // Both offsets are read each time, so a change on one axis resends the full pair.
-            int rowMove = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int colMove = int.Parse(numericUpDown_CenterY.Value.ToString());
+            int rowMove = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int colMove = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(rowMove, colMove);
             // The step is flagged changed after the edit, and the result text is refreshed
             // afterwards so it shows mResInfo as that call left it.
@@ -854,8 +854,8 @@ namespace VToolLib
                 return;
             }
 
-            int rowMove = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int colMove = int.Parse(numericUpDown_CenterY.Value.ToString());
+            int rowMove = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int colMove = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(rowMove, colMove);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
@@ -868,7 +868,7 @@ namespace VToolLib
                 return;
             }
 
-            int radius = int.Parse(numericUpDown_Radius.Value.ToString());
+            int radius = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelModifyRadius(radius);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
@@ -881,7 +881,7 @@ namespace VToolLib
                 return;
             }
 
-            int width = int.Parse(numericUpDown_AnnulusWidth.Value.ToString());
+            int width = Convert.ToInt32(numericUpDown_AnnulusWidth.Value);
             // The width goes straight into mRoiParam rather than through a modify delegate.
             mToolParam.mRoiParam.AnnulusWidth = width;
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -897,8 +897,8 @@ namespace VToolLib
 
             // Start and end angle always go together. The designer limits start to 0 to 360 and
             // end to 1 to 360; the end box is loaded from PhiRange.
-            int startPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int endPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            int startPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int endPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(startPhi, endPhi);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
@@ -912,8 +912,8 @@ namespace VToolLib
                 return;
             }
 
-            int startPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int endPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            int startPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int endPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(startPhi, endPhi);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
@@ -1049,7 +1049,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mMeanValue = int.Parse(numericUpDown_Smooth.Value.ToString());
+            mToolParam.mMeanValue = Convert.ToInt32(numericUpDown_Smooth.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
@@ -1061,7 +1061,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mDynOffset = int.Parse(numericUpDown_DynOffset.Value.ToString());
+            mToolParam.mDynOffset = Convert.ToInt32(numericUpDown_DynOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
@@ -1073,7 +1073,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mJudgeDataMin = int.Parse(numericUpDown_AreaMin.Value.ToString());
+            mToolParam.mJudgeDataMin = Convert.ToInt32(numericUpDown_AreaMin.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
@@ -1085,7 +1085,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mJudgeDataMax = int.Parse(numericUpDown_AreaMax.Value.ToString());
+            mToolParam.mJudgeDataMax = Convert.ToInt32(numericUpDown_AreaMax.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
@@ -1097,7 +1097,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mThreshold = int.Parse(numericUpDown_Threshold.Value.ToString());
+            mToolParam.mThreshold = Convert.ToInt32(numericUpDown_Threshold.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();

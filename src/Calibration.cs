@@ -732,10 +732,9 @@ namespace VToolLib
                 return;
             }
 
-            // Int32.Parse on the decimal's text works only while this control has no decimal
-            // places. A value shown as "12.5" would be rejected. numericUpDown_OpenValue has one
-            // decimal place and is therefore parsed as a double.
-            mToolParam.mThreshold = Int32.Parse( numericUpDown_Threshold.Value.ToString() );
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            // numericUpDown_OpenValue has one decimal place and is therefore parsed as a double.
+            mToolParam.mThreshold = Convert.ToInt32( numericUpDown_Threshold.Value );
         }
 
         private void numericUpDown_Length_ValueChanged( object sender, EventArgs e )
@@ -745,7 +744,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mLength = Int32.Parse( numericUpDown_Length.Value.ToString() );
+            mToolParam.mLength = Convert.ToInt32( numericUpDown_Length.Value );
         }
 
         private void checkBox_Normal_CheckedChanged( object sender, EventArgs e )
@@ -782,7 +781,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mMeanValue = Int32.Parse( numericUpDown_Smooth.Value.ToString() );
+            mToolParam.mMeanValue = Convert.ToInt32( numericUpDown_Smooth.Value );
         }
 
         private void numericUpDown_DynOffset_ValueChanged( object sender, EventArgs e )
@@ -792,7 +791,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mOffset = Int32.Parse( numericUpDown_DynOffset.Value.ToString() );
+            mToolParam.mOffset = Convert.ToInt32( numericUpDown_DynOffset.Value );
         }
 
         private void numericUpDown_OpenValue_ValueChanged( object sender, EventArgs e )

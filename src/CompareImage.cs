@@ -960,8 +960,8 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int modify_Position_X = int.Parse(this.numericUpDown_CenterX.Value.ToString());
-            int modify_Position_Y = int.Parse(this.numericUpDown_CenterY.Value.ToString());
+            int modify_Position_X = Convert.ToInt32(this.numericUpDown_CenterX.Value);
+            int modify_Position_Y = Convert.ToInt32(this.numericUpDown_CenterY.Value);
 
             // 是否使用了定位步骤数据
             if (mToolParam.mInputAlignDataStepID != 0)
@@ -995,8 +995,8 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int modify_Position_X = int.Parse(this.numericUpDown_CenterX.Value.ToString());
-            int modify_Position_Y = int.Parse(this.numericUpDown_CenterY.Value.ToString());
+            int modify_Position_X = Convert.ToInt32(this.numericUpDown_CenterX.Value);
+            int modify_Position_Y = Convert.ToInt32(this.numericUpDown_CenterY.Value);
 
             // 是否使用了定位步骤数据
             if (mToolParam.mInputAlignDataStepID != 0)
@@ -1030,7 +1030,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int modify_Position_R = int.Parse(this.numericUpDown_Radius.Value.ToString());
+            int modify_Position_R = Convert.ToInt32(this.numericUpDown_Radius.Value);
 
             mToolParam.mDelModifyRadius(modify_Position_R);
 
@@ -1045,7 +1045,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int modify_Position_RR = int.Parse(this.numericUpDown_AnnulusWidth.Value.ToString());
+            int modify_Position_RR = Convert.ToInt32(this.numericUpDown_AnnulusWidth.Value);
 
             mToolParam.mRoiParam.AnnulusWidth = modify_Position_RR;
 
@@ -1060,9 +1060,9 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int phiStart = int.Parse(this.numericUpDown_StartPhi.Value.ToString());
+            int phiStart = Convert.ToInt32(this.numericUpDown_StartPhi.Value);
 
-            int phiEnd = int.Parse(this.numericUpDown_EndPhi.Value.ToString());
+            int phiEnd = Convert.ToInt32(this.numericUpDown_EndPhi.Value);
 
             mToolParam.mDelSetSectorPhi(phiStart, phiEnd);
 
@@ -1077,9 +1077,9 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            int phiStart = int.Parse(this.numericUpDown_StartPhi.Value.ToString());
+            int phiStart = Convert.ToInt32(this.numericUpDown_StartPhi.Value);
 
-            int phiEnd = int.Parse(this.numericUpDown_EndPhi.Value.ToString());
+            int phiEnd = Convert.ToInt32(this.numericUpDown_EndPhi.Value);
 
             mToolParam.mDelSetSectorPhi(phiStart, phiEnd);
 
@@ -1145,7 +1145,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mMeanValue = int.Parse(this.numericUpDown_Smooth.Value.ToString());
+            mToolParam.mMeanValue = Convert.ToInt32(this.numericUpDown_Smooth.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -1161,7 +1161,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mDynOffset = int.Parse(this.numericUpDown_DynOffset.Value.ToString());
+            mToolParam.mDynOffset = Convert.ToInt32(this.numericUpDown_DynOffset.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -1177,7 +1177,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mThreshold = int.Parse(this.numericUpDown_Threshold.Value.ToString());
+            mToolParam.mThreshold = Convert.ToInt32(this.numericUpDown_Threshold.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -1193,7 +1193,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mGraySelect = int.Parse(this.numericUpDown_GrayRange.Value.ToString());
+            mToolParam.mGraySelect = Convert.ToInt32(this.numericUpDown_GrayRange.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -1232,7 +1232,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mMinValue = int.Parse(this.numericUpDown_AreaMin.Value.ToString());
+            mToolParam.mMinValue = Convert.ToInt32(this.numericUpDown_AreaMin.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -1248,7 +1248,7 @@ namespace VToolLib
             if (!mInited)
             { return; }
 
-            mToolParam.mMaxValue = int.Parse(this.numericUpDown_AreaMax.Value.ToString());
+            mToolParam.mMaxValue = Convert.ToInt32(this.numericUpDown_AreaMax.Value);
 
             // 参数更改，后面步骤删除
             mToolParam.mDelParamChanged(mStepInfoList, true);

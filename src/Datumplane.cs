@@ -579,7 +579,7 @@ namespace VToolLib
             {
                 return;
             }
-            int AnnulusWidth = int.Parse(numericUpDown_AnnulusWidth.Value.ToString());
+            int AnnulusWidth = Convert.ToInt32(numericUpDown_AnnulusWidth.Value);
             mToolParam.mDelModifyAnnulus(mItemIndex, AnnulusWidth);
             mToolParam.mDelParamChanged(StepInfoList, true);
             ShowResRegInfo();

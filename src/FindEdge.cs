@@ -719,9 +719,8 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            // Value is a decimal. This control has no decimal places, so its text is a whole
-            // number that int.Parse accepts; for example, 120 gives "120".
-            this.mToolParam.mDistanceMin = int.Parse(numericUpDown_DistanceMin.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            this.mToolParam.mDistanceMin = Convert.ToInt32(numericUpDown_DistanceMin.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -734,7 +733,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mDistanceMax = int.Parse(numericUpDown_DistanceMax.Value.ToString());
+            this.mToolParam.mDistanceMax = Convert.ToInt32(numericUpDown_DistanceMax.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -747,7 +746,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mNormalThresh = int.Parse(numericUpDown_Threshold.Value.ToString());
+            this.mToolParam.mNormalThresh = Convert.ToInt32(numericUpDown_Threshold.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -775,7 +774,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mThreshLow = Convert.ToInt32(numericUpDown_MinThresh.Value.ToString());
+            this.mToolParam.mThreshLow = Convert.ToInt32(numericUpDown_MinThresh.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -788,7 +787,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mThreshHigh = Convert.ToInt32(numericUpDown_MaxThresh.Value.ToString());
+            this.mToolParam.mThreshHigh = Convert.ToInt32(numericUpDown_MaxThresh.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -840,7 +839,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mLength = Convert.ToInt32(numericUpDown_Length.Value.ToString());
+            this.mToolParam.mLength = Convert.ToInt32(numericUpDown_Length.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }
@@ -853,7 +852,7 @@ namespace VToolLib
             if (!this.mInited)
                 return;
 
-            this.mToolParam.mIndex = int.Parse(numericUpDown_Index.Value.ToString());
+            this.mToolParam.mIndex = Convert.ToInt32(numericUpDown_Index.Value);
             this.mToolParam.mDelParamChanged(this.mStepInfoList, true);
             this.ShowResRegInfo();
         }

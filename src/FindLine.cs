@@ -706,9 +706,9 @@ namespace VToolLib
                 return;
             }
 
-            // int.Parse needs the value's text to be a whole number. The offset boxes show no
-            // decimal places and are limited to ±999999.
-            mToolParam.mOffsetX = int.Parse(numericUpDown_XOffset.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The offset boxes are
+            // limited to ±999999.
+            mToolParam.mOffsetX = Convert.ToInt32(numericUpDown_XOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
         }
         private void numericUpDown_YOffset_ValueChanged(object sender, EventArgs e)
@@ -718,7 +718,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mOffsetY = int.Parse(numericUpDown_YOffset.Value.ToString());
+            mToolParam.mOffsetY = Convert.ToInt32(numericUpDown_YOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
         }
 

@@ -670,8 +670,8 @@ namespace VToolLib
         {
             if (!mInited) return;
 
-            int offsetX = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int offsetY = int.Parse(numericUpDown_CenterY.Value.ToString());
+            int offsetX = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int offsetY = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(offsetX, offsetY);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
@@ -684,22 +684,21 @@ namespace VToolLib
         {
             if (!mInited) return;
 
-            int offsetX = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int offsetY = int.Parse(numericUpDown_CenterY.Value.ToString());
+            int offsetX = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int offsetY = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(offsetX, offsetY);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
         }
         /// <summary>
-        /// int.Parse needs a whole-number value text. With DecimalPlaces 0, e.g. "250" parses to
-        /// 250.
+        /// Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
         /// </summary>
         private void numericUpDown_Radius_ValueChanged(object sender, EventArgs e)
         {
             if (!mInited) return;
 
-            int radius = int.Parse(numericUpDown_Radius.Value.ToString());
+            int radius = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelModifyRadius(radius);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 

@@ -732,7 +732,7 @@ namespace VToolLib
                return;
            }
 
-           int  nVal = int.Parse(numericUpDown_AnnulusWidth.Value.ToString());
+           int  nVal = Convert.ToInt32(numericUpDown_AnnulusWidth.Value);
            mToolParam.mRoiParam.AnnulusWidth = nVal;
            mToolParam.mDelParamChanged(mStepInfoList,true);
 
@@ -747,10 +747,9 @@ namespace VToolLib
                 return;
             }
 
-            // int.Parse accepts only whole-number text, so this relies on the box holding an
-            // integral value: "30" parses, "30.5" throws.
-            int nStartPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int nEndPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            int nStartPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int nEndPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(nStartPhi, nEndPhi);
 
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -765,8 +764,8 @@ namespace VToolLib
                 return;
             }
 
-            int nStartPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int nEndPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            int nStartPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int nEndPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(nStartPhi, nEndPhi);
 
             mToolParam.mDelParamChanged(mStepInfoList, true);
@@ -819,7 +818,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mAnnulusWidth = int.Parse(numericUpDown_Annulus.Value.ToString());
+            mToolParam.mAnnulusWidth = Convert.ToInt32(numericUpDown_Annulus.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();
@@ -832,7 +831,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mOffset = int.Parse(numericUpDown_Offset.Value.ToString());
+            mToolParam.mOffset = Convert.ToInt32(numericUpDown_Offset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
             ShowResRegInfo();

@@ -696,9 +696,8 @@ namespace VToolLib
             {
                 return;
             }
-            // The control has Minimum 1 and no decimal places, so the order is 1-based. A Value of
-            // 3 prints as "3" and parses to 3.
-            mToolParam.mSelectIndex = int.Parse(numericUpDown_Order.Value.ToString());
+            // The control has Minimum 1, so the order is 1-based.
+            mToolParam.mSelectIndex = Convert.ToInt32(numericUpDown_Order.Value);
             mToolParam.mDelParamChanged.Invoke(mStepInfoList, true);
             ShowResRegInfo();
         }

@@ -758,8 +758,8 @@ namespace VToolLib
 
             int y, tOffsetY;
 
-            x = int.Parse(numericUpDown_CenterX.Value.ToString());
-            y = int.Parse(numericUpDown_CenterY.Value.ToString());
+            x = Convert.ToInt32(numericUpDown_CenterX.Value);
+            y = Convert.ToInt32(numericUpDown_CenterY.Value);
             if (mToolParam.mInputAlignDataStepID != 0)
             {
                 foreach (StepInfo tSI in mStepInfoList)
@@ -796,8 +796,8 @@ namespace VToolLib
 
             int y, tOffsetY;
 
-            x = int.Parse(numericUpDown_CenterX.Value.ToString());
-            y = int.Parse(numericUpDown_CenterY.Value.ToString());
+            x = Convert.ToInt32(numericUpDown_CenterX.Value);
+            y = Convert.ToInt32(numericUpDown_CenterY.Value);
             if (mToolParam.mInputAlignDataStepID != 0)
             {
                 foreach (StepInfo tSI in mStepInfoList)
@@ -826,9 +826,8 @@ namespace VToolLib
             {
                 return;
             }
-            // int.Parse on the decimal's text requires a whole-number value. This control has no
-            // decimal places, so the text is integral.
-            int Radius = int.Parse(numericUpDown_Radius.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            int Radius = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelModifyRadius(Radius);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
@@ -840,7 +839,7 @@ namespace VToolLib
             {
                 return;
             }
-            int AnnulusWidth = int.Parse(numericUpDown_AnnulusWidth.Value.ToString());
+            int AnnulusWidth = Convert.ToInt32(numericUpDown_AnnulusWidth.Value);
             // The ring width is written straight into the ROI parameters rather than through a
             // delegate. It then goes through mDelParamChanged like the other ROI edits.
             mToolParam.mRoiParam.AnnulusWidth = AnnulusWidth;
@@ -856,8 +855,8 @@ namespace VToolLib
             }
             // Both angles are sent on each change because mDelSetSectorPhi takes the pair. EndPhi
             // is limited to 1 to 360, and StartPhi to 0 to 360.
-            int StartPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int EndPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            int StartPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int EndPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(StartPhi, EndPhi);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
@@ -869,8 +868,8 @@ namespace VToolLib
             {
                 return;
             }
-            int StartPhi = int.Parse(numericUpDown_StartPhi.Value.ToString());
-            int EndPhi = int.Parse(numericUpDown_EndPhi.Value.ToString());
+            int StartPhi = Convert.ToInt32(numericUpDown_StartPhi.Value);
+            int EndPhi = Convert.ToInt32(numericUpDown_EndPhi.Value);
             mToolParam.mDelSetSectorPhi(StartPhi, EndPhi);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
@@ -991,7 +990,7 @@ namespace VToolLib
 
             // The timeout is stored and also passed to mDelSetTimeout at once. The other search
             // parameters are only stored.
-            mToolParam.mFindTimeOut = int.Parse(numericUpDown_FindTimeout.Value.ToString());
+            mToolParam.mFindTimeOut = Convert.ToInt32(numericUpDown_FindTimeout.Value);
             mToolParam.mDelSetTimeout(mToolParam.mFindTimeOut);
         }
         private void numericUpDown_StartAngel_ValueChanged(object sender, EventArgs e)
@@ -1055,7 +1054,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mMaskWidth = int.Parse(numericUpDown_MaskWidth.Value.ToString());
+            mToolParam.mMaskWidth = Convert.ToInt32(numericUpDown_MaskWidth.Value);
         }
 
 
@@ -1066,7 +1065,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mPyramidLevel = int.Parse(numericUpDown_CreateLevel.Value.ToString());
+            mToolParam.mPyramidLevel = Convert.ToInt32(numericUpDown_CreateLevel.Value);
         }
 
         /// <summary>
@@ -1193,7 +1192,7 @@ namespace VToolLib
                 return;
             }
 
-            mToolParam.mFindPyramidLevel = int.Parse(numericUpDown_FindLevel.Value.ToString());
+            mToolParam.mFindPyramidLevel = Convert.ToInt32(numericUpDown_FindLevel.Value);
         }
 
         private void checkBox_AbsAngel_CheckedChanged(object sender, EventArgs e)

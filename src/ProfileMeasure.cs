@@ -775,10 +775,9 @@ namespace VToolLib
         {
             if (mInited == false)
                 return;
-            // int.Parse of Value.ToString() works only while DecimalPlaces stays 0, because a
-            // fraction such as "12.5" would throw.
-            int intCenterX = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int intCenterY = int.Parse(numericUpDown_CenterY.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            int intCenterX = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int intCenterY = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(intCenterX, intCenterY);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
@@ -789,8 +788,8 @@ namespace VToolLib
         {
             if (mInited == false)
                 return;
-            int intCenterX = int.Parse(numericUpDown_CenterX.Value.ToString());
-            int intCenterY = int.Parse(numericUpDown_CenterY.Value.ToString());
+            int intCenterX = Convert.ToInt32(numericUpDown_CenterX.Value);
+            int intCenterY = Convert.ToInt32(numericUpDown_CenterY.Value);
             mToolParam.mDelModifyCenter(intCenterX, intCenterY);
             mToolParam.mDelParamChanged(mStepInfoList, true);
 
@@ -802,7 +801,7 @@ namespace VToolLib
             if (mInited == false)
                 return;
             // Same DecimalPlaces 0 requirement as for the center boxes.
-            int intRadius = int.Parse(numericUpDown_Radius.Value.ToString());
+            int intRadius = Convert.ToInt32(numericUpDown_Radius.Value);
 
             mToolParam.mDelModifyRadius(intRadius);
             mToolParam.mDelParamChanged(mStepInfoList, true);

@@ -325,8 +325,8 @@ namespace VToolLib
             if (!mInited)
                 return;
 
-            // The control has no decimal places, so the text is a plain integer such as "128".
-            mToolParam.mThreshold = int.Parse(numericUpDown_Threshold.Value.ToString());
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number.
+            mToolParam.mThreshold = Convert.ToInt32(numericUpDown_Threshold.Value);
         }
 
         private void numericUpDown_MinThresh_ValueChanged(object sender, EventArgs e)
@@ -334,7 +334,7 @@ namespace VToolLib
             if (!mInited)
                 return;
 
-            mToolParam.mMinThreshold = int.Parse(numericUpDown_MinThresh.Value.ToString());
+            mToolParam.mMinThreshold = Convert.ToInt32(numericUpDown_MinThresh.Value);
         }
 
         private void numericUpDown_FocalLens_ValueChanged(object sender, EventArgs e)
@@ -342,7 +342,7 @@ namespace VToolLib
             if (!mInited)
                 return;
 
-            mToolParam.mValueF = int.Parse(numericUpDown_FocalLens.Value.ToString());
+            mToolParam.mValueF = Convert.ToInt32(numericUpDown_FocalLens.Value);
         }
 
         private void numericUpDown_PixelW_ValueChanged(object sender, EventArgs e)
@@ -368,7 +368,7 @@ namespace VToolLib
             if (!mInited)
                 return;
 
-            mToolParam.mWidth = int.Parse(numericUpDown_SensorW.Value.ToString());
+            mToolParam.mWidth = Convert.ToInt32(numericUpDown_SensorW.Value);
         }
 
         private void numericUpDown_SensorH_ValueChanged(object sender, EventArgs e)
@@ -376,7 +376,7 @@ namespace VToolLib
             if (!mInited)
                 return;
 
-            mToolParam.mHeight = int.Parse(numericUpDown_SensorH.Value.ToString());
+            mToolParam.mHeight = Convert.ToInt32(numericUpDown_SensorH.Value);
         }
 
         /// <summary>

@@ -793,7 +793,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mMeanValue = int.Parse(numericUpDown_Smooth.Value.ToString());
+            mToolParam.mMeanValue = Convert.ToInt32(numericUpDown_Smooth.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -807,7 +807,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mDynOffset = int.Parse(numericUpDown_DynOffset.Value.ToString());
+            mToolParam.mDynOffset = Convert.ToInt32(numericUpDown_DynOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -821,7 +821,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mJudgeDataMin = int.Parse(numericUpDown_AreaMin.Value.ToString());
+            mToolParam.mJudgeDataMin = Convert.ToInt32(numericUpDown_AreaMin.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -835,7 +835,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mJudgeDataMax = int.Parse(numericUpDown_AreaMax.Value.ToString());
+            mToolParam.mJudgeDataMax = Convert.ToInt32(numericUpDown_AreaMax.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -849,7 +849,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mThreshold = int.Parse(numericUpDown_Threshold.Value.ToString());
+            mToolParam.mThreshold = Convert.ToInt32(numericUpDown_Threshold.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
@@ -982,7 +982,7 @@ namespace VToolLib
             {
                 return;
             }
-            mToolParam.mRegCount = Convert.ToInt32(numericUpDown_RegionCount.Value.ToString());
+            mToolParam.mRegCount = Convert.ToInt32(numericUpDown_RegionCount.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();
         }
