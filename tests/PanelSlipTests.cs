@@ -102,6 +102,37 @@ namespace VToolLib.Tests
             }
         }
 
+        [Theory]
+        [InlineData("RegionLine", "numericUpDown_XOffset", "mXOffset")]
+        [InlineData("RegionCircle", "numericUpDown_RadiusOffset", "mRaidusOffset")]
+        public void AWholeNumberBoxHoldingAFractionStoresItRounded(string panel, string box, string field)
+        {
+            using (PanelHarness h = new PanelHarness(panel))
+            {
+                // The value that .NET's up-down keeps when 12.6 is typed into a box with no decimals.
+                h.Get<NumericUpDown>(box).Value = 12.6m;
+                Application.DoEvents();
+                Assert.Equal(13, (int)h.Field(field));
+            }
+        }
+
+        [Fact]
+        public void DatumplaneRaisesAStoredFractionalRadiusAndIgnoresDeleteWithNoRoiSelected()
+        {
+            using (PanelHarness h = new PanelHarness("Datumplane"))
+            {
+                ((ToolDatumplaneParam)h.Param).mRoiList.Add(new ROIParam { RoiType = ROIType.Circle, Radius = 12.5 });
+                h.Panel.InitParam();
+                h.Get<ListBox>("listBox_ShowROI").SelectedIndex = 0;
+                h.Change("numericUpDown_Radius");
+                Assert.Contains("mDelModifyRadius(0, 14)", h.Calls.ToString());
+
+                h.Click("button_Delete");
+                h.Click("button_Delete");
+                Assert.DoesNotContain("mDelDelete(-1)", h.Calls.ToString());
+            }
+        }
+
         [Fact]
         public void AssembleDataShowsTheSettingsOfTheSlotItEdits()
         {

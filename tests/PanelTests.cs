@@ -102,11 +102,12 @@ namespace VToolLib.Tests
         }
 
         // One control of each panel, the param field that it writes (the value that it must hold
-        // afterwards; empty for "the control's new value"), and the host delegate that it calls.
+        // afterwards; empty for "the control's new value"), and the host delegate that it calls
+        // (ParamChanged: the panel's own flag, where the panel calls no delegate).
         public static readonly object[][] Controls =
         {
             new object[] { "AssembleData", "checkBox_AbsValue", "mAbsValue", "True", "" },
-            new object[] { "BinaryImage", "checkBox_WhiteFlag", "mWhiteFlag", "True", "" },
+            new object[] { "BinaryImage", "checkBox_WhiteFlag", "mWhiteFlag", "True", "ParamChanged" },
             new object[] { "BlobMorph", "checkBox_Union", "mUnionFlag", "True", "mDelParamChanged" },
             new object[] { "BlobProc", "checkBox_MaxArea", "mSelectMax", "True", "mDelParamChanged" },
             new object[] { "BlobShape", "checkBox_FillUp", "mFillFlag", "True", "mDelParamChanged" },
@@ -154,7 +155,11 @@ namespace VToolLib.Tests
                 string shown = h.Change(control);
                 object value = h.Field(field);
                 Assert.Equal(expected == "" ? shown : expected, value is double ? ((double)value).ToString("0.##") : value.ToString());
-                if (handler != "")
+                if (handler == "ParamChanged")
+                {
+                    Assert.True(h.Panel.ParamChanged);
+                }
+                else if (handler != "")
                 {
                     Assert.Contains(handler + "(", h.Calls.ToString());
                 }
