@@ -145,12 +145,12 @@ namespace VToolLib
             }
 
             // Unlike the input lists, the jump list scans every step, including later ones. Only
-            // result types 800 and 801 qualify.
+            // the two judge result kinds qualify.
             foreach (StepInfo tStepTemp in mStepInfoList)
             {
                 foreach (CalculateResult tResTemp in tStepTemp.mResList)
                 {
-                    if ((int)tResTemp.mResType == 800 || (int)tResTemp.mResType == 801)
+                    if (tResTemp.mResType == ResultType.ExpJudge || tResTemp.mResType == ResultType.NumJudge)
                     {
                         comboBox_StepJump.Items.Add(tStepTemp.mStepIndex.ToString()
                             + "_" + tStepTemp.mTool.ToolParam.ShowName);
@@ -603,7 +603,7 @@ namespace VToolLib
             if (!mInited) return;
             // The decimal goes through a current-culture string and back, e.g. 12.5 -> "12.500" ->
             // 12.5. The control limits the value to 0..99999 with 3 decimal places.
-            mToolParam.mInputDistance = (double)(Convert.ToDouble(numericUpDown_Length.Value.ToString()));
+            mToolParam.mInputDistance = Convert.ToDouble(numericUpDown_Length.Value.ToString());
             if (mToolParam.mDelParamChanged != null)
             {
                 mToolParam.mDelParamChanged(mStepInfoList, true);

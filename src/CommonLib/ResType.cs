@@ -3,7 +3,7 @@ namespace CommonLib
     /// <summary>
     /// The result kind of a step (CalculateResult.mResType). The panels name one kind in many
     /// ways; each name stays as a member equal to the kind that its caller means (the combo that it
-    /// fills). The two judge kinds keep the numbers 800 and 801 that GenLine compares with.
+    /// fills). The two judge kinds are 800 and 801.
     /// </summary>
     public enum ResType
     {
