@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VToolLib.Tests
 {
-    /// <summary>The faults that the panel issues named, each through the panel as the example shows it.</summary>
+    /// <summary>Faults in the panels, each through the panel as the example shows it.</summary>
     public class PanelSlipTests
     {
         private static void Choose(PanelHarness h, string combo, string step)
