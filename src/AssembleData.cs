@@ -641,6 +641,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             // Entry 0 is the no-input item and clears the slot.
             if (comboBox_InputStep1.SelectedIndex == 0)
@@ -690,6 +691,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep2.SelectedIndex == 0)
             {
@@ -732,6 +734,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep3.SelectedIndex == 0)
             {
@@ -774,6 +777,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep4.SelectedIndex == 0)
             {
@@ -816,6 +820,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep5.SelectedIndex == 0)
             {
@@ -858,6 +863,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep6.SelectedIndex == 0)
             {
@@ -900,6 +906,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep7.SelectedIndex == 0)
             {
@@ -942,6 +949,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_InputStep8.SelectedIndex == 0)
             {
@@ -981,6 +989,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             // Entry 0 means no jump, so both the target ID and the enable flag are cleared.
             if (comboBox_StepJump.SelectedIndex == 0)
@@ -1027,6 +1036,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (checkBox_NGJump.Checked)
             {
@@ -1116,6 +1126,7 @@ namespace VToolLib
 
                         // The factor goes to the slot found above, not to the list position.
                         mToolParam.mValueSelect[i].mMultiple = multipleValue;
+                        mParamChanged = true;
                     }
                 }                
             }
@@ -1131,6 +1142,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1190,6 +1202,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1246,6 +1259,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1302,6 +1316,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1358,6 +1373,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1414,6 +1430,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1470,6 +1487,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (comboBox_ValueConfig.Items.Count > 0)
             {
@@ -1528,6 +1546,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             if (checkBox_AbsValue.Checked)
             {
@@ -1545,6 +1564,7 @@ namespace VToolLib
             {
                 return;
             }
+            mParamChanged = true;
 
             // Same slot lookup as the checkbox handlers, but without their check for an empty
             // list.

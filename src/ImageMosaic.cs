@@ -426,6 +426,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             string str = comboBox_ImageStep1.Text;
             str = str.Split('_')[0];
@@ -457,6 +458,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             string str = comboBox_ImageStep2.Text;
             str = str.Split('_')[0];
@@ -485,6 +487,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             // Index 0 is the placeholder. Choosing it clears the target ID and turns the jump off.
             if (comboBox_StepJump.SelectedIndex == 0)
@@ -523,6 +526,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             if (checkBox_NGJump.Checked)
             {
@@ -539,6 +543,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             
             if (checkBox_Normal.Checked)
             {
@@ -555,6 +560,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             if (checkBox_Horizontal.Checked)
             {
@@ -571,6 +577,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
 
             mToolParam.mROIMerge = checkBox_ROI.Checked;
             groupBox_Param.Enabled = checkBox_ROI.Checked;
@@ -580,6 +587,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             // Values are whole numbers within ±99999, so Convert.ToInt32 cannot overflow.
             mToolParam.mX11 = Convert.ToInt32(numericUpDown_X1.Value);
            
@@ -589,6 +597,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mY11 = Convert.ToInt32(numericUpDown_Y1.Value);
         }
 
@@ -596,6 +605,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             // The W1 box feeds mX12, which matches its "X12" label. The same holds for H1 to mY12,
             // W2 to mX22 and H2 to mY22.
             mToolParam.mX12 = Convert.ToInt32(numericUpDown_W1.Value);
@@ -606,6 +616,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mY12 = Convert.ToInt32(numericUpDown_H1.Value);
 
         }
@@ -614,6 +625,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mX21 = Convert.ToInt32(numericUpDown_X2.Value);
 
         }
@@ -622,6 +634,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mY21 = Convert.ToInt32(numericUpDown_Y2.Value);
         }
 
@@ -629,6 +642,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mX22 = Convert.ToInt32(numericUpDown_W2.Value);
         }
 
@@ -636,6 +650,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mY22 = Convert.ToInt32(numericUpDown_H2.Value);
         }
 
@@ -643,6 +658,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mStartX1 = Convert.ToInt32(numericUpDown_StartX1.Value);
         }
 
@@ -650,6 +666,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mStartY1 = Convert.ToInt32(numericUpDown_StartY1.Value);
         }
 
@@ -657,6 +674,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mStartX2 = Convert.ToInt32(numericUpDown_StartX2.Value);
         }
 
@@ -664,6 +682,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mStartY2 = Convert.ToInt32(numericUpDown_StartY2.Value);
         }
 
@@ -671,6 +690,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             // The box allows 0..1000000, and the designer default is 512.
             mToolParam.mImageWidth = Convert.ToInt32(numericUpDown_CameraWidth.Value);
         }
@@ -679,6 +699,7 @@ namespace VToolLib
         {
             if (!mInited)
                 return;
+            mParamChanged = true;
             mToolParam.mImageHeight = Convert.ToInt32(numericUpDown_CameraHeight.Value);
         }
 

@@ -106,7 +106,7 @@ namespace VToolLib.Tests
         // (ParamChanged: the panel's own flag, where the panel calls no delegate).
         public static readonly object[][] Controls =
         {
-            new object[] { "AssembleData", "checkBox_AbsValue", "mAbsValue", "True", "" },
+            new object[] { "AssembleData", "checkBox_AbsValue", "mAbsValue", "True", "ParamChanged" },
             new object[] { "BinaryImage", "checkBox_WhiteFlag", "mWhiteFlag", "True", "ParamChanged" },
             new object[] { "BlobMorph", "checkBox_Union", "mUnionFlag", "True", "mDelParamChanged" },
             new object[] { "BlobProc", "checkBox_MaxArea", "mSelectMax", "True", "mDelParamChanged" },
@@ -125,7 +125,7 @@ namespace VToolLib.Tests
             new object[] { "GenLine", "numericUpDown_Length", "mInputDistance", "", "mDelParamChanged" },
             new object[] { "GenRegion", "numericUpDown_Offset", "mOffset", "", "mDelParamChanged" },
             new object[] { "ImageDecomp", "radioButton_ChannelB", "mChannel", "B", "mDelParamChanged" },
-            new object[] { "ImageMosaic", "checkBox_Horizontal", "mHoriFlag", "True", "" },
+            new object[] { "ImageMosaic", "checkBox_Horizontal", "mHoriFlag", "True", "ParamChanged" },
             new object[] { "LoadReg", "checkBox_ShowResult", "mShowResult", "True", "" },
             new object[] { "LogicalFixedRefer", "radioButton_Line", "mFixedType", "FIXED_LINE", "mDelModifyType" },
             new object[] { "LogicalRegion", "numericUpDown_Order", "mSelectIndex", "", "mDelParamChanged" },
