@@ -546,8 +546,8 @@ namespace VToolLib
             {
                 return;
             }
-            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The designer Maximum of
-            // 99999 keeps the value within int.
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The
+            // designer Maximum of 99999 keeps the value within int.
             mToolParam.mCircleValue = Convert.ToInt32(numericUpDown_Radius.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
             ShowResRegInfo();

@@ -706,8 +706,8 @@ namespace VToolLib
                 return;
             }
 
-            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The offset boxes are
-            // limited to ±999999.
+            // Value can hold a fraction, which Convert.ToInt32 rounds to a whole number. The
+            // offset boxes are limited to ±999999.
             mToolParam.mOffsetX = Convert.ToInt32(numericUpDown_XOffset.Value);
             mToolParam.mDelParamChanged(mStepInfoList, true);
         }
