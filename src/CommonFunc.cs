@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using VToolLib;
@@ -36,6 +38,7 @@ namespace VToolLib
         public ResStatus DeserializeObj<T>(byte[] DataBuff, out T obj)
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new ParamBinder();
             MemoryStream ms = new MemoryStream();
 
             //繝・・繧ｿ縺ｮ譖ｸ縺崎ｾｼ縺ｿ
@@ -71,6 +74,7 @@ namespace VToolLib
         public ResStatus DeserializeHead(byte[] ToolBuff, out TaskHeadInfo Head)
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new ParamBinder();
             MemoryStream ms = new MemoryStream();
 
             ms.Write(ToolBuff, 0, ToolBuff.Length);
@@ -78,6 +82,38 @@ namespace VToolLib
             Head = (TaskHeadInfo)bf.Deserialize(ms);
 
             return ResStatus.RET_OK;
+        }
+
+        /// <summary>
+        /// Lets the formatter create only what params and heads are made of: this library's own
+        /// types other than delegates, numbers, strings, and arrays and lists of these. Any other
+        /// type throws SerializationException before an object of it is made.
+        /// </summary>
+        private sealed class ParamBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type == null || !Allowed(type))
+                {
+                    throw new SerializationException("Type not allowed: " + typeName);
+                }
+                return type;
+            }
+
+            private static bool Allowed(Type type)
+            {
+                if (type.IsArray)
+                {
+                    return Allowed(type.GetElementType());
+                }
+                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+                {
+                    return Allowed(type.GetGenericArguments()[0]);
+                }
+                return type.IsPrimitive || type == typeof(string) || type == typeof(decimal) ||
+                    (type.Assembly == typeof(CommonFunc).Assembly && !typeof(Delegate).IsAssignableFrom(type));
+            }
         }
     }
 }

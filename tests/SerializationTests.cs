@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using CommonLib;
 using ToolSet;
 using VToolLibExample;
@@ -46,6 +47,18 @@ namespace VToolLib.Tests
             TaskHeadInfo read;
             Assert.Equal(ResStatus.RET_OK, func.DeserializeHead(head, out read));
             Assert.NotNull(read);
+        }
+
+        [Fact]
+        public void ATypeThatNoParamHoldsIsRefused()
+        {
+            CommonFunc func = new CommonFunc();
+            byte[] buff;
+            func.SerializeObj(new Version(1, 2), out buff);
+            object obj;
+            Assert.Throws<SerializationException>(() => func.DeserializeObj(buff, out obj));
+            TaskHeadInfo head;
+            Assert.Throws<SerializationException>(() => func.DeserializeHead(buff, out head));
         }
     }
 }
