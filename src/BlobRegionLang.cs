@@ -47,9 +47,8 @@ namespace VToolLib
         string mIntervalMin;
         string mIntervalMax;
         /// <summary>
-        /// One table per language, keyed by the constructor strings. InputResource fills only the
-        /// Chinese and English tables; the Russian and German tables are created empty and remain
-        /// so in this class.
+        /// One table per language, keyed by the constructor strings. InputResource fills the
+        /// Russian and German tables from their sections, with English where the file has none.
         /// </summary>
         Dictionary<string, string> mChineseLang;
         Dictionary<string, string> mEnglishLang;
@@ -383,6 +382,8 @@ namespace VToolLib
                     mEnglishLang.Add(mIntervalMin, node);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.BlobRegion." + mIntervalMax, out node);
                     mEnglishLang.Add(mIntervalMax, node);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.BlobRegion.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.BlobRegion.");
                 }
                 catch (Exception)
                 {

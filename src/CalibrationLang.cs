@@ -127,8 +127,8 @@ namespace VToolLib
             mXmlOp = new XmlOperate();
             mChineseLang = new Dictionary<string, string>();
             mEnglishLang = new Dictionary<string, string>();
-            // The Russian and German dictionaries are created but InputResource never fills them,
-            // so selecting either language leaves every label lookup without a key.
+            // InputResource fills the Russian and German dictionaries with English where the file
+            // has no label of theirs.
             mRussianLang = new Dictionary<string, string>(); ;
             mGermanLang = new Dictionary<string, string>();
         }
@@ -233,6 +233,8 @@ namespace VToolLib
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Calibration." + mSensorH, out tDefaultVal);
                     mEnglishLang.Add(mSensorH, tDefaultVal);
                     #endregion
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.Calibration.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.Calibration.");
                 }
                 catch (System.Exception)
                 {

@@ -109,8 +109,8 @@ namespace VToolLib
             mXmlOp = new XmlOperate();
             mChineseLang = new Dictionary<string, string>();
             mEnglishLang = new Dictionary<string, string>();
-            // The Russian and German dictionaries stay empty because InputResource only fills
-            // Chinese and English.
+            // InputResource fills the Russian and German dictionaries with English where the file
+            // has no label of theirs.
             mRussianLang = new Dictionary<string, string>(); ;
             mGermanLang = new Dictionary<string, string>();
         }
@@ -201,6 +201,8 @@ namespace VToolLib
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolExcludeReg." + mAngleOffset, out tDefaultVal);
                     mEnglishLang.Add(mAngleOffset, tDefaultVal);
                     #endregion
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolExcludeReg.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolExcludeReg.");
                 }
                 catch (System.Exception)
                 {

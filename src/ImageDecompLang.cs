@@ -116,6 +116,8 @@ namespace VToolLib
                     mEnglishLang.Add(mChannelG, tmpString);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolImageDecomp." + mChannelB, out tmpString);
                     mEnglishLang.Add(mChannelB, tmpString);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolImageDecomp.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolImageDecomp.");
                 }
                 catch (System.Exception ex)
                 {

@@ -197,6 +197,8 @@ namespace VToolLib
                mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectColor." + mAddBaseImage,
                          out value);
                mEnglishLang.Add(mAddBaseImage, value);
+               mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectColor.");
+               mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectColor.");
             }
             catch (Exception ex)
             {

@@ -66,7 +66,7 @@ namespace VToolLib
             mXmlOp = new XmlOperate();
             mChineseLang = new Dictionary<string, string>();
             mEnglishLang = new Dictionary<string, string>();
-            // Never populated, so Russian has no labels.
+            // Filled with English where the file has no Russian or German label.
             mRussianLang = new Dictionary<string, string>(); ;
             mGermanLang = new Dictionary<string, string>();
 
@@ -137,6 +137,8 @@ namespace VToolLib
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectEdge." + mAreaLimit, out tDefaultVal);
                     mEnglishLang.Add(mAreaLimit, tDefaultVal);
                     #endregion
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectEdge.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectEdge.");
                 }
                 catch (System.Exception)
                 {

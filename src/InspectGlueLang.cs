@@ -111,8 +111,6 @@ namespace VToolLib
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.Chinese.ToolInspectGlue." + mAreaMin, out tmpstr);
                     mChineseLang.Add(mAreaMin, tmpstr);
 
-                    // Russian and German tables are never filled here, so after selecting either
-                    // language every label getter throws KeyNotFoundException.
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mInnerRad, out tmpstr);
                     mEnglishLang.Add(mInnerRad, tmpstr);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mGraySelect, out tmpstr);
@@ -125,6 +123,8 @@ namespace VToolLib
                     mEnglishLang.Add(mOpenValue, tmpstr);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGlue." + mAreaMin, out tmpstr);
                     mEnglishLang.Add(mAreaMin, tmpstr);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectGlue.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectGlue.");
                 }
                 catch (Exception)
                 {

@@ -109,6 +109,8 @@ namespace VToolLib
                mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectGray." + mArea,
                          out value);
                mEnglishLang.Add(mArea, value);
+               mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectGray.");
+               mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectGray.");
             }
             catch (Exception ex)
             {

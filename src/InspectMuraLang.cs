@@ -167,6 +167,8 @@ namespace VToolLib
                mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectMura." + mAreaMax,
                          out value);
                mEnglishLang.Add(mAreaMax, value);
+               mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectMura.");
+               mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectMura.");
             }
             catch (Exception ex)
             {

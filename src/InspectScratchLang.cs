@@ -183,6 +183,8 @@ namespace VToolLib
                mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectScratch." + mLengthMax,
                          out value);
                mEnglishLang.Add(mLengthMax, value);
+               mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectScratch.");
+               mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectScratch.");
             }
             catch (Exception ex)
             {

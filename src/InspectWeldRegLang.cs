@@ -273,6 +273,8 @@ namespace VToolLib
                mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolInspectWeldReg." + mExWidth,
                          out value);
                mEnglishLang.Add(mExWidth, value);
+               mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolInspectWeldReg.");
+               mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolInspectWeldReg.");
             }
             catch (Exception ex)
             {

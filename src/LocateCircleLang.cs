@@ -102,7 +102,7 @@ namespace VToolLib
             mXmlOp = new XmlOperate();
             mChineseLang = new Dictionary<string, string>();
             mEnglishLang = new Dictionary<string, string>();
-            // Never filled, so the Russian labels have no entries.
+            // Filled with English where the file has no Russian or German label.
             mRussianLang = new Dictionary<string, string>(); ;
             mGermanLang = new Dictionary<string, string>();
 
@@ -190,6 +190,8 @@ namespace VToolLib
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.LocationCircle." + mGrayValue, out tDefaultVal);
                     mEnglishLang.Add(mGrayValue, tDefaultVal);
                     #endregion
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.LocationCircle.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.LocationCircle.");
                 }
                 catch (System.Exception)
                 {

@@ -213,6 +213,8 @@ namespace VToolLib
                     mEnglishLang.Add(mPoint, tmpString);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.Logical." + mLine, out tmpString);
                     mEnglishLang.Add(mLine, tmpString);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.Logical.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.Logical.");
                 }
                 catch (System.Exception ex)
                 {

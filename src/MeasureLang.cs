@@ -36,8 +36,7 @@ namespace VToolLib
         string mPixelSize;
         /// <summary>
         /// One table per language, keyed by the strings set in the constructor. InputResource fills
-        /// only the Chinese and English tables here; the Russian and German tables are created
-        /// empty and stay empty in this class.
+        /// the Russian and German tables from their sections, with English where the file has none.
         /// </summary>
         Dictionary<string, string> mChineseLang;
         Dictionary<string, string> mEnglishLang;
@@ -310,6 +309,8 @@ namespace VToolLib
                     mEnglishLang.Add(mInputLine2, node);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolMeasure." + mPixelSize, out node);
                     mEnglishLang.Add(mPixelSize, node);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolMeasure.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolMeasure.");
                 }
                 catch (Exception)
                 {

@@ -285,6 +285,8 @@ namespace VToolLib
                     mEnglishLang.Add(mCreateModel, tmpString);
                     mXmlOp.GetNodeValue("ToolUILanguageRoot.English.ToolModelMatch." + mUpdateModel, out tmpString);
                     mEnglishLang.Add(mUpdateModel, tmpString);
+                    mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.ToolModelMatch.");
+                    mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.ToolModelMatch.");
                 }
                 catch (System.Exception ex)
                 {

@@ -3536,6 +3536,11 @@ namespace VToolLib
                 mEnglishLang.Add(mClient, resValue);
                 mXmlOp.GetNodeValue("ToolUILanguageRoot.English.COM." + mServer, out resValue);
                 mEnglishLang.Add(mServer, resValue);
+                // The sections come before the root, whose COM element is the COM section.
+                mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.CameraAcquire.",
+                    "ToolUILanguageRoot.Russian.IOSet.", "ToolUILanguageRoot.Russian.COM.", "ToolUILanguageRoot.Russian.");
+                mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.CameraAcquire.",
+                    "ToolUILanguageRoot.German.IOSet.", "ToolUILanguageRoot.German.COM.", "ToolUILanguageRoot.German.");
 				
 				// The per-tool sets load only after both dictionaries are complete. They are
 				// skipped entirely if any step above throws.

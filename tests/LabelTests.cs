@@ -79,6 +79,23 @@ namespace VToolLib.Tests
             ToolUILanguage reloaded = new ToolUILanguage();
             reloaded.InputResource(file);
             Assert.Equal("重命名", reloaded.Rename);
+
+            // Russian and German read their own section, and English where the file has none.
+            XmlElement russian = doc.CreateElement("Russian");
+            russian.InnerXml = "<BlobRegion><Circle>Круг</Circle></BlobRegion>";
+            doc.DocumentElement.AppendChild(russian);
+            doc.Save(file);
+            language = new ToolUILanguage();
+            newLanguage = new MultiLangu();
+            language.InputResource(file);
+            newLanguage.InputResource(file);
+            Assert.Equal(ResStatus.SUCCEED, language.ChangeLanguage(LanguageType.RUSSIAN));
+            newLanguage.ChangeLanguage(LanguageType.RUSSIAN);
+            Assert.Equal("Круг", language.BlobRegionLanguage.Circle);
+            Assert.All(Labels(language, newLanguage).Where(l => l.Key != "BlobRegionLang.Circle"), l => Assert.Equal(english[l.Key], l.Value));
+            language.ChangeLanguage(LanguageType.GERMAN);
+            newLanguage.ChangeLanguage(LanguageType.GERMAN);
+            Assert.Equal(english, Labels(language, newLanguage));
             File.Delete(file);
         }
 

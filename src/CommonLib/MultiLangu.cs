@@ -469,6 +469,8 @@ namespace CommonLib
                 mXmlOp.GetNodeValue("ToolUILanguageRoot.English.MultiLangu." + key, out value);
                 mEnglishLang[key] = value;
             }
+            mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.MultiLangu.");
+            mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.MultiLangu.");
             return ResStatus.SUCCESS;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml;
 
 namespace CommonLib
@@ -36,6 +37,23 @@ namespace CommonLib
             XmlNode node = FindNode(NodePath);
             Value = node == null ? null : node.InnerText;
             return node == null ? ResStatus.NOT_EXIST : ResStatus.SUCCESS;
+        }
+
+        /// <summary>
+        /// Sets every key of Fallback in Table: to the text of the first element found at one of
+        /// the paths followed by the key, or to the Fallback text where the file holds none.
+        /// </summary>
+        public void FillLanguage(Dictionary<string, string> Fallback, Dictionary<string, string> Table, params string[] NodePaths)
+        {
+            foreach (KeyValuePair<string, string> tPair in Fallback)
+            {
+                string tValue = null;
+                for (int i = 0; i < NodePaths.Length && tValue == null; i++)
+                {
+                    GetNodeValue(NodePaths[i] + tPair.Key, out tValue);
+                }
+                Table[tPair.Key] = tValue ?? tPair.Value;
+            }
         }
 
         /// <summary>Sets the text of the element at the path.</summary>
