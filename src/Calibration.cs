@@ -502,12 +502,12 @@ namespace VToolLib
             {
                 // Import expects exactly the export order. Each line has its expected key prefix
                 // removed before parsing. A line whose key does not match keeps its text,
-                // double.Parse rejects it, and the message box is followed by the rethrow.
+                // double.Parse rejects it, and the message box ends the import.
                 // double.Parse and ToString both use the current culture, so a file reads back as
                 // written only under a culture with the same decimal separator.
                 StreamReader file = new StreamReader( OpenFileDlg.FileName, Encoding.ASCII );
                 string sLine = file.ReadLine();
-                if( sLine.Contains( "CalibratePointNum" ) )
+                if( sLine != null && sLine.Contains( "CalibratePointNum" ) )
                 {
                     sLine = sLine.Replace( "CalibratePointNum=", "" );
                     try
@@ -538,10 +538,9 @@ namespace VToolLib
                             dataGridViewCaliPoints.Rows[ i ].Cells[ 3 ].Value = mToolParam.mRealY[ i ].ToString();
                         }
                     }
-                    catch( Exception exp )
+                    catch( Exception )
                     {
                         MessageBox.Show( "导入文件错误！" );
-                        throw exp;
                     }
                 }
                 else
@@ -595,12 +594,21 @@ namespace VToolLib
             if( mToolParam.mCaliPointNum > 3 )
             {
                 // 图像坐标点
-                for( int i = 0; i < mToolParam.mCaliPointNum; i++ )
+                // A cell that is empty or holds no number stops the calibration with a message.
+                try
                 {
-                    mToolParam.mImageX[ i ] = double.Parse( dataGridViewCaliPoints.Rows[ i ].Cells[ 0 ].Value.ToString() );
-                    mToolParam.mImageY[ i ] = double.Parse( dataGridViewCaliPoints.Rows[ i ].Cells[ 1 ].Value.ToString() );
-                    mToolParam.mRealX[ i ] = double.Parse( dataGridViewCaliPoints.Rows[ i ].Cells[ 2 ].Value.ToString() );
-                    mToolParam.mRealY[ i ] = double.Parse( dataGridViewCaliPoints.Rows[ i ].Cells[ 3 ].Value.ToString() );
+                    for( int i = 0; i < mToolParam.mCaliPointNum; i++ )
+                    {
+                        mToolParam.mImageX[ i ] = double.Parse( Convert.ToString( dataGridViewCaliPoints.Rows[ i ].Cells[ 0 ].Value ) );
+                        mToolParam.mImageY[ i ] = double.Parse( Convert.ToString( dataGridViewCaliPoints.Rows[ i ].Cells[ 1 ].Value ) );
+                        mToolParam.mRealX[ i ] = double.Parse( Convert.ToString( dataGridViewCaliPoints.Rows[ i ].Cells[ 2 ].Value ) );
+                        mToolParam.mRealY[ i ] = double.Parse( Convert.ToString( dataGridViewCaliPoints.Rows[ i ].Cells[ 3 ].Value ) );
+                    }
+                }
+                catch( FormatException )
+                {
+                    MessageBox.Show( "请输入标定点坐标！" );
+                    return;
                 }
 
                 // Algo
@@ -651,14 +659,14 @@ namespace VToolLib
         /// </summary>
         private void buttonFindPoint_Click( object sender, EventArgs e )
         {
-            // With no current row, row 0 becomes current, so at least one row must exist. The 23
-            // upper bound is sMaxNum minus one.
-            if( dataGridViewCaliPoints.CurrentRow == null )
+            // With no current row, row 0 becomes current; with no row at all, a point must be
+            // chosen first. The 23 upper bound is sMaxNum minus one.
+            if( dataGridViewCaliPoints.CurrentRow == null && dataGridViewCaliPoints.RowCount > 0 )
             {
                 dataGridViewCaliPoints.Rows[ 0 ].Selected = true;
                 dataGridViewCaliPoints.CurrentCell = dataGridViewCaliPoints.Rows[ 0 ].Cells[ 0 ];
             } 
-            else if( dataGridViewCaliPoints.CurrentRow.Index < 0 || dataGridViewCaliPoints.CurrentRow.Index > 23 ) // 最多支持24个标定点
+            else if( dataGridViewCaliPoints.CurrentRow == null || dataGridViewCaliPoints.CurrentRow.Index < 0 || dataGridViewCaliPoints.CurrentRow.Index > 23 ) // 最多支持24个标定点
             {
                 MessageBox.Show( "请选择坐标点！" );
                 return;
@@ -814,15 +822,13 @@ namespace VToolLib
             double xImage = 0.0, yImage = 0.0;
             double xCoord = 0.0, yCoord = 0.0;
 
-            // Both tests require a finished calibration. Empty input returns without a message.
+            // Both tests require a finished calibration. Input that is empty or no number returns
+            // without a message.
             // Results are shown with three decimals.
             if( mToolParam.mCaliFinished )
             {
-                if( string.IsNullOrEmpty( textBoxImageX.Text ) || string.IsNullOrEmpty( textBoxImageY.Text ) )
+                if( !Double.TryParse( textBoxImageX.Text, out xImage ) || !Double.TryParse( textBoxImageY.Text, out yImage ) )
                     return;
-
-                xImage = Double.Parse( textBoxImageX.Text );
-                yImage = Double.Parse( textBoxImageY.Text );
 
                 // Algo
                 mToolParam.mDelTransPoint( xImage, yImage, ref xCoord, ref yCoord );
@@ -848,11 +854,8 @@ namespace VToolLib
             // boxes are passed to mDelTransPointReverse.
             if( mToolParam.mCaliFinished )
             {
-                if( string.IsNullOrEmpty( textBoxImageX.Text ) || string.IsNullOrEmpty( textBoxImageY.Text ) )
+                if( !Double.TryParse( textBoxImageX.Text, out xImage ) || !Double.TryParse( textBoxImageY.Text, out yImage ) )
                     return;
-
-                xImage = Double.Parse( textBoxImageX.Text );
-                yImage = Double.Parse( textBoxImageY.Text );
 
                 // Algo
                 mToolParam.mDelTransPointReverse( xImage, yImage, ref xCoord, ref yCoord );

@@ -55,6 +55,28 @@ namespace VToolLib.Tests
             }
         }
 
+        [Fact]
+        public void CalibrationAsksForPointsInsteadOfFailingOnAnEmptyGridOrCell()
+        {
+            using (PanelHarness h = new PanelHarness("Calibration"))
+            {
+                h.Click("buttonFindPoint");
+                for (int i = 0; i < 4; i++)
+                {
+                    h.Click("buttonAddPoint");
+                }
+                h.Click("buttonCalibrate");
+                Assert.Equal(2, h.Messages.Count);
+
+                ((ToolCalibrationParam)h.Param).mCaliFinished = true;
+                h.Get<TextBox>("textBoxImageX").Text = "x";
+                h.Get<TextBox>("textBoxImageY").Text = "1";
+                h.Click("buttonTest");
+                Assert.DoesNotContain("mDelCalibrate", h.Calls.ToString());
+                Assert.DoesNotContain("mDelTransPoint", h.Calls.ToString());
+            }
+        }
+
         [Theory]
         [InlineData("MatchingAlignment", "mShowResult", "checkBox_ShowResult")]
         [InlineData("LogicalFixedRefer", "mEnInputValue", "checkBox_InputFixed")]
