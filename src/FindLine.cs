@@ -734,7 +734,7 @@ namespace VToolLib
             double yOff = double.Parse(numericUpDown_YOffset.Value.ToString());
             label_RateValue.Text = "x: " + (xOff * rate).ToString("0.00") + " y: " + (yOff * rate).ToString("0.00");
             mToolParam.mRate = rate;
-
+            mToolParam.mDelParamChanged(mStepInfoList, true);
         }
 
         /// <summary>

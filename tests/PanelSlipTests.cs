@@ -50,6 +50,7 @@ namespace VToolLib.Tests
             {
                 h.Get<NumericUpDown>("numericUpDown_Rate").Value = 2.5m;
                 Application.DoEvents();
+                Assert.Contains("mDelParamChanged(", h.Calls.ToString());
                 h.Panel.InitParam();
                 Assert.Equal(2.5m, h.Get<NumericUpDown>("numericUpDown_Rate").Value);
             }
