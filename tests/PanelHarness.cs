@@ -43,6 +43,14 @@ namespace VToolLib.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
                 {
+                    Button open = All<Button>(f).FirstOrDefault(b => b.Text == "Open");
+                    if (FileToOpen != null && open != null)
+                    {
+                        All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileToOpen;
+                        FileToOpen = null;
+                        open.PerformClick();
+                        continue;
+                    }
                     Messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                     f.Close();
                 }
@@ -51,6 +59,9 @@ namespace VToolLib.Tests
             Panel = ExampleHost.ShowPanel(Form, panelName, Steps, sLanguage, sNewLanguage);
             Application.DoEvents();
         }
+
+        /// <summary>The file that the next file dialog opens, as if typed; without it the dialog is closed.</summary>
+        public string FileToOpen;
 
         public ToolParamBase Param
         {
@@ -78,12 +89,12 @@ namespace VToolLib.Tests
             get { return sLanguage; }
         }
 
-        /// <summary>Every control of this type on the panel.</summary>
-        public List<T> All<T>() where T : Control
+        /// <summary>Every control of this type on the panel, or on the given form.</summary>
+        public List<T> All<T>(Control root = null) where T : Control
         {
             List<T> found = new List<T>();
             Stack<Control> open = new Stack<Control>();
-            open.Push((Control)Panel);
+            open.Push(root ?? (Control)Panel);
             while (open.Count > 0)
             {
                 foreach (Control c in open.Pop().Controls)

@@ -57,7 +57,7 @@ namespace VToolLib.Tests
         }
 
         [Fact]
-        public void CalibrationAsksForPointsInsteadOfFailingOnAnEmptyGridOrCell()
+        public void CalibrationShowsAMessageInsteadOfThrowingOnAnEmptyGridOrCellOrAMalformedFile()
         {
             using (PanelHarness h = new PanelHarness("Calibration"))
             {
@@ -75,6 +75,14 @@ namespace VToolLib.Tests
                 h.Click("buttonTest");
                 Assert.DoesNotContain("mDelCalibrate", h.Calls.ToString());
                 Assert.DoesNotContain("mDelTransPoint", h.Calls.ToString());
+
+                // A malformed import file shows its message instead of throwing.
+                string file = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(file, "CalibratePointNum=4\nImageX1=x\n");
+                h.FileToOpen = file;
+                h.Click("buttonGetCaliFile");
+                Assert.Equal(3, h.Messages.Count);
+                System.IO.File.Delete(file);
             }
         }
 
