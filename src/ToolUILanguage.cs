@@ -3536,7 +3536,8 @@ namespace VToolLib
                 mEnglishLang.Add(mClient, resValue);
                 mXmlOp.GetNodeValue("ToolUILanguageRoot.English.COM." + mServer, out resValue);
                 mEnglishLang.Add(mServer, resValue);
-                // The sections come before the root, whose COM element is the COM section.
+                // A key is looked for in the sections before the root, as the root's COM element is
+                // the COM section and the label COM lies under CameraAcquire.
                 mXmlOp.FillLanguage(mEnglishLang, mRussianLang, "ToolUILanguageRoot.Russian.CameraAcquire.",
                     "ToolUILanguageRoot.Russian.IOSet.", "ToolUILanguageRoot.Russian.COM.", "ToolUILanguageRoot.Russian.");
                 mXmlOp.FillLanguage(mEnglishLang, mGermanLang, "ToolUILanguageRoot.German.CameraAcquire.",
