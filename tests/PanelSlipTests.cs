@@ -81,7 +81,7 @@ namespace VToolLib.Tests
                 System.IO.File.WriteAllText(file, "CalibratePointNum=4\nImageX1=x\n");
                 h.FileToOpen = file;
                 h.Click("buttonGetCaliFile");
-                Assert.Equal(3, h.Messages.Count);
+                Assert.Equal(new[] { "OK", "OK", "OK" }, h.Messages);
                 System.IO.File.Delete(file);
             }
         }
